@@ -1,0 +1,36 @@
+using System;
+using System.Drawing;
+using RALNEZO;
+using RALNEZO.Wrapper;
+using RALNEZO.Drawing;
+
+namespace RALNEZO.Drawing.Imaging.ImageProcessing
+{
+	/// <summary>
+	/// This filter is used to detect edges in an image.
+	/// </summary>
+	class EdgeDetectorFilter:Filter 
+	{
+		public EdgeDetectorFilter(object owner, ImageProcessing.ProgressDelegate onProgress):base(owner, onProgress){}
+
+		/// <param name="image">The image whose processing has generated a ChangeEvent.
+		/// This parameter may be null if the processing function does not send progress notification.</param>
+		public void Process(Image image, int threshold, ImageProcessing.EdgeDetectorFilterConstants filter)
+		{ 
+			DefaultStart(image);
+			try 
+			{
+				int result = RALNEZO.Wrapper.Ltimg.L_EdgeDetectorBitmap (ref m_bitmapHandle, threshold, (int)filter);
+				if (result != 1)
+					throw new RALNEZO.Exception((RALNEZO.Exception.CodeConstants)result);
+
+				DefaultEnd(image, ImageChangeEventArgs.ChangeFlagsConstants.PixelsChanged | ImageChangeEventArgs.ChangeFlagsConstants.PropertiesChanged);
+			} 
+			catch(System.Exception exc) 
+			{
+				DefaultCleanUp(image);
+				throw exc;
+			}
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace TalsaZa
+{
+	// Summary:
+	//     A J2KProgressionFlag enumerated constant specifying J2K progression mode.
+	public enum J2KProgressionFlags
+	{
+		J2K_LAYER_RESOLUTION_COMPONENT_POSITION,
+		J2K_RESOLUTION_LAYER_COMPONENT_POSITION,
+		J2K_RESOLUTION_POSITION_COMPONENT_LAYER,
+		J2K_POSITION_COMPONENT_RESOLUTION_LAYER,
+		J2K_COMPONENT_POSITION_RESOLUTION_LAYER
+	}
+}

@@ -1,0 +1,42 @@
+namespace TalsaZa
+{
+	// Summary:
+	//     A SpatialFilterConstants enumerated constant that determines the type of
+	//     the convolution matrix.
+	public enum SpatialFilterConstants
+	{
+		FLT_EMBOSS_N,
+		FLT_EMBOSS_NE,
+		FLT_EMBOSS_E,
+		FLT_EMBOSS_SE,
+		FLT_EMBOSS_S,
+		FLT_EMBOSS_SW,
+		FLT_EMBOSS_W,
+		FLT_EMBOSS_NW,
+		FLT_GRADIENT_N,
+		FLT_GRADIENT_NE,
+		FLT_GRADIENT_E,
+		FLT_GRADIENT_SE,
+		FLT_GRADIENT_S,
+		FLT_GRADIENT_SW,
+		FLT_GRADIENT_W,
+		FLT_GRADIENT_NW,
+		FLT_LAPLACE_1,
+		FLT_LAPLACE_2,
+		FLT_LAPLACE_3,
+		FLT_LAPLACE_DIAG,
+		FLT_LAPLACE_HORZ,
+		FLT_LAPLACE_VERT,
+		FLT_SOBEL_HORZ,
+		FLT_SOBEL_VERT,
+		FLT_PREWITT_HORZ,
+		FLT_PREWITT_VERT,
+		FLT_SHIFTDIFF_DIAG,
+		FLT_SHIFTDIFF_HORZ,
+		FLT_SHIFTDIFF_VERT,
+		FLT_LINESEG_HORZ,
+		FLT_LINESEG_VERT,
+		FLT_LINESEG_LTOR,
+		FLT_LINESEG_RTOL
+	}
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Drawing;
+
+namespace ZallaTix
+{
+    public class BXColorDropDown : ComboBox
+    {
+        private const int ITEM_HEIGHT = 16;
+
+        private System.ComponentModel.Container components = null;  
+
+        public BXColorDropDown() 
+        {
+            InitializeComponent();
+            Populate();
+        }
+
+        private void Populate()
+        {
+            Items.Clear();
+            string[] colorNames = Enum.GetNames(typeof(KnownColor));
+            foreach (String sColorName in colorNames)
+            {
+                Items.Add(sColorName);
+            } 
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if(components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+        private void InitializeComponent()
+        {
+            this.Name = "BXColorDropDown";
+            this.Size = new System.Drawing.Size(208, 22);
+            this.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ItemHeight = ITEM_HEIGHT;
+        }        
+        #endregion
+
+        protected override void OnDrawItem(System.Windows.Forms.DrawItemEventArgs e)
+        {
+            if (e.Index > -1)
+            {
+                const int PAD = 2;
+                String colorName = (String)Items[e.Index]; 
+                Rectangle colorRect = new Rectangle(e.Bounds.X + PAD, e.Bounds.Y + PAD, 35, ItemHeight - PAD - PAD);
+                Rectangle stringRect = new Rectangle(50, e.Bounds.Y + PAD, e.Bounds.Width - 50, ItemHeight); 
+                Rectangle offsetBounds = e.Bounds; 
+                StringFormat format = new StringFormat();
+                format.Alignment = StringAlignment.Near;                 
+
+                if (e.State == (DrawItemState.Selected | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect)){
+                        e.Graphics.FillRectangle(new SolidBrush(Color.CornflowerBlue), offsetBounds);
+                        e.Graphics.DrawString(colorName, new Font("Arial", 8.25F), new SolidBrush(Color.White), stringRect, format);
+                }
+                else { 
+                        e.Graphics.FillRectangle(new SolidBrush(Color.White), offsetBounds);
+                        e.Graphics.DrawString(colorName, new Font("Arial", 8.25F), new SolidBrush(Color.Black), stringRect, format);
+                }
+
+                e.Graphics.FillRectangle(new SolidBrush(Color.FromName(colorName)), colorRect); 
+                e.Graphics.DrawRectangle(new Pen(new SolidBrush(Color.Black), 1), colorRect);
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+
+namespace ZallaTix {
+	#region ArgsArgs
+
+    public delegate void ValidateFailedEventHandler(object sender, ValidateFailedEventArgs args);
+
+    public delegate void FolderSelChangedEventHandler(object sender, FolderSelChangedEventArgs e);
+
+    public class ValidateFailedEventArgs : System.EventArgs
+	{
+		public int Page;
+		
+		public ValidateFailedEventArgs(int pNum)
+		{
+			Page = pNum;
+		}
+	}
+
+    public class FolderSelChangedEventArgs : System.EventArgs
+	{
+		public string Path;
+
+		public FolderSelChangedEventArgs(string pPath)
+		{
+			Path = pPath;
+		}
+	}
+
+	#endregion
+}
