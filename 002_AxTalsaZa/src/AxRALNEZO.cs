@@ -465,7 +465,7 @@ namespace AxTalsaZa
                 if ((ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.MouseIcon = ((StdType.IPictureDisp)(GetIPictureFromPicture(value)));
+                ocx.MouseIcon = ((stdole.IPictureDisp)(GetIPictureFromPicture(value)));
             }
         }
 

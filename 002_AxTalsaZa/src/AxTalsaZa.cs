@@ -133,7 +133,7 @@ namespace AxTalsaZa
         /// converted .NET object, so it must be turned back into an IPictureDisp before it can be
         /// handed in here.
         /// </summary>
-        public virtual short SetPicture(StdType.IPictureDisp pPicture)
+        public virtual short SetPicture(stdole.IPictureDisp pPicture)
         {
             if (ocx == null)
             {
@@ -415,7 +415,7 @@ namespace AxTalsaZa
         /// </summary>
         internal void RaiseOnAnimationFrame(object sender, _DRalnezoEvents_AnimationFrameEvent e)
         {
-            OnAnimationFrame?.Invoke(sender, e);
+            AnimationFrame?.Invoke(sender, e);
         }
         /// <summary>
         /// Events with no data use plain System.EventArgs. The sender is passed on as given rather
@@ -423,15 +423,15 @@ namespace AxTalsaZa
         /// </summary>
         internal void RaiseOnBitmapDataPathClosed(object sender, System.EventArgs e)
         {
-            OnBitmapDataPathClosed?.Invoke(sender, e);
+            BitmapDataPathClosed?.Invoke(sender, e);
         }
         internal void RaiseOnFilePageLoaded(object sender, System.EventArgs e)
         {
-            OnFilePageLoaded?.Invoke(sender, e);
+            FilePageLoaded?.Invoke(sender, e);
         }
         internal void RaiseOnMagGlassCursor(object sender, System.EventArgs e)
         {
-            OnMagGlassCursor?.Invoke(sender, e);
+            MagGlassCursor?.Invoke(sender, e);
         }
         /// <summary>
         /// The event object is a class instance passed by reference. A handler that changes a field
@@ -440,7 +440,7 @@ namespace AxTalsaZa
         /// </summary>
         internal void RaiseOnSaveBufferEvent(object sender, _DRalnezoEvents_SaveBufferEvent e)
         {
-            OnSaveBufferEvent?.Invoke(sender, e);
+            SaveBufferEvent?.Invoke(sender, e);
         }
         /// <summary>
         /// Here too the data object is shared, so a handler that changes vData or iTransform
@@ -448,74 +448,74 @@ namespace AxTalsaZa
         /// </summary>
         internal void RaiseOnTransformMarker(object sender, _DRalnezoEvents_TransformMarkerEvent e)
         {
-            OnTransformMarker?.Invoke(sender, e);
+            TransformMarker?.Invoke(sender, e);
         }
         internal void RaiseOnCustomUnCompressedData(object sender, _DRalnezoEvents_CustomUnCompressedDataEvent e)
         {
-            OnCustomUnCompressedData?.Invoke(sender, e);
+            CustomUnCompressedData?.Invoke(sender, e);
         }
         internal void RaiseOnCustomCompressedData(object sender, _DRalnezoEvents_CustomCompressedDataEvent e)
         {
-            OnCustomCompressedData?.Invoke(sender, e);
+            CustomCompressedData?.Invoke(sender, e);
         }
         internal void RaiseOnMagGlassExt(object sender, _DRalnezoEvents_MagGlassExtEvent e)
         {
-            OnMagGlassExt?.Invoke(sender, e);
+            MagGlassExt?.Invoke(sender, e);
         }
         internal void RaiseOnAnnUserMenu(object sender, _DRalnezoEvents_AnnUserMenuEvent e)
         {
-            OnAnnUserMenu?.Invoke(sender, e);
+            AnnUserMenu?.Invoke(sender, e);
         }
         /// <summary>
         /// The file name arrives in the event object's pszName and is forwarded without any check.
         /// </summary>
         internal void RaiseOnTwainFile(object sender, _DRalnezoEvents_TwainFileEvent e)
         {
-            OnTwainFile?.Invoke(sender, e);
+            TwainFile?.Invoke(sender, e);
         }
         internal void RaiseOnTwainFileFormat(object sender, _DRalnezoEvents_TwainFileFormatEvent e)
         {
-            OnTwainFileFormat?.Invoke(sender, e);
+            TwainFileFormat?.Invoke(sender, e);
         }
         internal void RaiseOnMagGlass(object sender, _DRalnezoEvents_MagGlassEvent e)
         {
-            OnMagGlass?.Invoke(sender, e);
+            MagGlass?.Invoke(sender, e);
         }
         internal void RaiseOnHolePunchRemoveEvent(object sender, _DRalnezoEvents_HolePunchRemoveEvent e)
         {
-            OnHolePunchRemoveEvent?.Invoke(sender, e);
+            HolePunchRemoveEvent?.Invoke(sender, e);
         }
         internal void RaiseOnDotRemoveEvent(object sender, _DRalnezoEvents_DotRemoveEvent e)
         {
-            OnDotRemoveEvent?.Invoke(sender, e);
+            DotRemoveEvent?.Invoke(sender, e);
         }
         internal void RaiseOnInvertedTextEvent(object sender, _DRalnezoEvents_InvertedTextEvent e)
         {
-            OnInvertedTextEvent?.Invoke(sender, e);
+            InvertedTextEvent?.Invoke(sender, e);
         }
         internal void RaiseOnBorderRemoveEvent(object sender, _DRalnezoEvents_BorderRemoveEvent e)
         {
-            OnBorderRemoveEvent?.Invoke(sender, e);
+            BorderRemoveEvent?.Invoke(sender, e);
         }
         internal void RaiseOnLineRemoveEvent(object sender, _DRalnezoEvents_LineRemoveEvent e)
         {
-            OnLineRemoveEvent?.Invoke(sender, e);
+            LineRemoveEvent?.Invoke(sender, e);
         }
         internal void RaiseOnSmoothEvent(object sender, _DRalnezoEvents_SmoothEvent e)
         {
-            OnSmoothEvent?.Invoke(sender, e);
+            SmoothEvent?.Invoke(sender, e);
         }
         internal void RaiseOnAnnMenu(object sender, _DRalnezoEvents_AnnMenuEvent e)
         {
-            OnAnnMenu?.Invoke(sender, e);
+            AnnMenu?.Invoke(sender, e);
         }
         internal void RaiseOnAnnMouseUp(object sender, _DRalnezoEvents_AnnMouseUpEvent e)
         {
-            OnAnnMouseUp?.Invoke(sender, e);
+            AnnMouseUp?.Invoke(sender, e);
         }
         internal void RaiseOnAnnMouseMove(object sender, _DRalnezoEvents_AnnMouseMoveEvent e)
         {
-            OnAnnMouseMove?.Invoke(sender, e);
+            AnnMouseMove?.Invoke(sender, e);
         }
         /// <summary>
         /// The three annotation mouse events use separate data classes with the same four fields,
@@ -523,95 +523,95 @@ namespace AxTalsaZa
         /// </summary>
         internal void RaiseOnAnnMouseDown(object sender, _DRalnezoEvents_AnnMouseDownEvent e)
         {
-            OnAnnMouseDown?.Invoke(sender, e);
+            AnnMouseDown?.Invoke(sender, e);
         }
         internal void RaiseOnAnnToolDestroy(object sender, System.EventArgs e)
         {
-            OnAnnToolDestroy?.Invoke(sender, e);
+            AnnToolDestroy?.Invoke(sender, e);
         }
         internal void RaiseOnAnnToolChecked(object sender, _DRalnezoEvents_AnnToolCheckedEvent e)
         {
-            OnAnnToolChecked?.Invoke(sender, e);
+            AnnToolChecked?.Invoke(sender, e);
         }
         internal void RaiseOnAnnEnumerateEvent(object sender, _DRalnezoEvents_AnnEnumerateEvent e)
         {
-            OnAnnEnumerateEvent?.Invoke(sender, e);
+            AnnEnumerateEvent?.Invoke(sender, e);
         }
         internal void RaiseOnOLEDropFile(object sender, _DRalnezoEvents_OLEDropFileEvent e)
         {
-            OnOLEDropFile?.Invoke(sender, e);
+            OLEDropFile?.Invoke(sender, e);
         }
         internal void RaiseOnPanWin(object sender, _DRalnezoEvents_PanWinEvent e)
         {
-            OnPanWin?.Invoke(sender, e);
+            PanWin?.Invoke(sender, e);
         }
         internal void RaiseOnZoomInDone(object sender, _DRalnezoEvents_ZoomInDoneEvent e)
         {
-            OnZoomInDone?.Invoke(sender, e);
+            ZoomInDone?.Invoke(sender, e);
         }
         internal void RaiseOnAnnHyperlinkMenu(object sender, _DRalnezoEvents_AnnHyperlinkMenuEvent e)
         {
-            OnAnnHyperlinkMenu?.Invoke(sender, e);
+            AnnHyperlinkMenu?.Invoke(sender, e);
         }
         internal void RaiseOnAnnHyperlink(object sender, _DRalnezoEvents_AnnHyperlinkEvent e)
         {
-            OnAnnHyperlink?.Invoke(sender, e);
+            AnnHyperlink?.Invoke(sender, e);
         }
         internal void RaiseOnAnnUnlocked(object sender, _DRalnezoEvents_AnnUnlockedEvent e)
         {
-            OnAnnUnlocked?.Invoke(sender, e);
+            AnnUnlocked?.Invoke(sender, e);
         }
         internal void RaiseOnAnnLocked(object sender, _DRalnezoEvents_AnnLockedEvent e)
         {
-            OnAnnLocked?.Invoke(sender, e);
+            AnnLocked?.Invoke(sender, e);
         }
         internal void RaiseOnPaintNotification(object sender, _DRalnezoEvents_PaintNotificationEvent e)
         {
-            OnPaintNotification?.Invoke(sender, e);
+            PaintNotification?.Invoke(sender, e);
         }
         internal void RaiseOnAnnSelect(object sender, _DRalnezoEvents_AnnSelectEvent e)
         {
-            OnAnnSelect?.Invoke(sender, e);
+            AnnSelect?.Invoke(sender, e);
         }
         internal void RaiseOnRubberBand(object sender, System.EventArgs e)
         {
-            OnRubberBand?.Invoke(sender, e);
+            RubberBand?.Invoke(sender, e);
         }
         internal void RaiseOnAnimate(object sender, _DRalnezoEvents_AnimateEvent e)
         {
-            OnAnimate?.Invoke(sender, e);
+            Animate?.Invoke(sender, e);
         }
         internal void RaiseOnFilePage(object sender, System.EventArgs e)
         {
-            OnFilePage?.Invoke(sender, e);
+            FilePage?.Invoke(sender, e);
         }
         internal void RaiseOnAnnChange(object sender, _DRalnezoEvents_AnnChangeEvent e)
         {
-            OnAnnChange?.Invoke(sender, e);
+            AnnChange?.Invoke(sender, e);
         }
         internal void RaiseOnLoadInfo(object sender, System.EventArgs e)
         {
-            OnLoadInfo?.Invoke(sender, e);
+            LoadInfo?.Invoke(sender, e);
         }
         internal void RaiseOnAnnDrawn(object sender, _DRalnezoEvents_AnnDrawnEvent e)
         {
-            OnAnnDrawn?.Invoke(sender, e);
+            AnnDrawn?.Invoke(sender, e);
         }
         internal void RaiseOnAnnClicked(object sender, _DRalnezoEvents_AnnClickedEvent e)
         {
-            OnAnnClicked?.Invoke(sender, e);
+            AnnClicked?.Invoke(sender, e);
         }
         internal void RaiseOnAnnDestroyEvent(object sender, _DRalnezoEvents_AnnDestroyEvent e)
         {
-            OnAnnDestroyEvent?.Invoke(sender, e);
+            AnnDestroyEvent?.Invoke(sender, e);
         }
         internal void RaiseOnAnnCreateEvent(object sender, _DRalnezoEvents_AnnCreateEvent e)
         {
-            OnAnnCreateEvent?.Invoke(sender, e);
+            AnnCreateEvent?.Invoke(sender, e);
         }
         internal void RaiseOnRgnChange(object sender, System.EventArgs e)
         {
-            OnRgnChange?.Invoke(sender, e);
+            RgnChange?.Invoke(sender, e);
         }
         /// <summary>
         /// An exception thrown by any handler propagates out of this method to its caller, and
@@ -619,59 +619,59 @@ namespace AxTalsaZa
         /// </summary>
         internal void RaiseOnChange(object sender, System.EventArgs e)
         {
-            OnChange?.Invoke(sender, e);
+            Change?.Invoke(sender, e);
         }
         internal void RaiseOnTwainPage(object sender, System.EventArgs e)
         {
-            OnTwainPage?.Invoke(sender, e);
+            TwainPage?.Invoke(sender, e);
         }
         internal void RaiseOnProgressStatus(object sender, _DRalnezoEvents_ProgressStatusEvent e)
         {
-            OnProgressStatus?.Invoke(sender, e);
+            ProgressStatus?.Invoke(sender, e);
         }
         internal void RaiseOnScroll(object sender, System.EventArgs e)
         {
-            OnScroll?.Invoke(sender, e);
+            Scroll?.Invoke(sender, e);
         }
         internal void RaiseOnResizeEvent(object sender, System.EventArgs e)
         {
-            OnResizeEvent?.Invoke(sender, e);
+            ResizeEvent?.Invoke(sender, e);
         }
         internal void RaiseOnPaintEvent(object sender, System.EventArgs e)
         {
-            OnPaintEvent?.Invoke(sender, e);
+            PaintEvent?.Invoke(sender, e);
         }
         internal void RaiseOnReadyStateChange(object sender, _DRalnezoEvents_ReadyStateChangeEvent e)
         {
-            OnReadyStateChange?.Invoke(sender, e);
+            ReadyStateChange?.Invoke(sender, e);
         }
         internal void RaiseOnMouseUpEvent(object sender, _DRalnezoEvents_MouseUpEvent e)
         {
-            OnMouseUpEvent?.Invoke(sender, e);
+            MouseUpEvent?.Invoke(sender, e);
         }
         internal void RaiseOnMouseMoveEvent(object sender, _DRalnezoEvents_MouseMoveEvent e)
         {
-            OnMouseMoveEvent?.Invoke(sender, e);
+            MouseMoveEvent?.Invoke(sender, e);
         }
         internal void RaiseOnMouseDownEvent(object sender, _DRalnezoEvents_MouseDownEvent e)
         {
-            OnMouseDownEvent?.Invoke(sender, e);
+            MouseDownEvent?.Invoke(sender, e);
         }
         internal void RaiseOnKeyUpEvent(object sender, _DRalnezoEvents_KeyUpEvent e)
         {
-            OnKeyUpEvent?.Invoke(sender, e);
+            KeyUpEvent?.Invoke(sender, e);
         }
         internal void RaiseOnKeyPressEvent(object sender, _DRalnezoEvents_KeyPressEvent e)
         {
-            OnKeyPressEvent?.Invoke(sender, e);
+            KeyPressEvent?.Invoke(sender, e);
         }
         internal void RaiseOnKeyDownEvent(object sender, _DRalnezoEvents_KeyDownEvent e)
         {
-            OnKeyDownEvent?.Invoke(sender, e);
+            KeyDownEvent?.Invoke(sender, e);
         }
         internal void RaiseOnDblClick(object sender, System.EventArgs e)
         {
-            OnDblClick?.Invoke(sender, e);
+            DblClick?.Invoke(sender, e);
         }
         /// <summary>
         /// These methods are internal, so only code in this assembly can raise the events; outside
@@ -679,7 +679,7 @@ namespace AxTalsaZa
         /// </summary>
         internal void RaiseOnClickEvent(object sender, System.EventArgs e)
         {
-            OnClickEvent?.Invoke(sender, e);
+            ClickEvent?.Invoke(sender, e);
         }
     }
 
