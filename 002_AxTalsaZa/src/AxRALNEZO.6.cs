@@ -11,7 +11,6 @@ using System.Windows.Forms;
 namespace AxTalsaZa
 {
     [AxHost.Clsid("{00130000-B1BA-11CE-ABC6-F5B2E79D9E3F}")]
-    [DesignTimeVisible(true)]
     public partial class AxRALNEZO : AxHost
     {
         private TalsaZa._DRalnezo ocx;

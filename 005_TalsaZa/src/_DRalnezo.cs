@@ -11,7 +11,7 @@ namespace TalsaZa
 {
 	[ComImport]
 	[Guid("00130001-b1ba-11ce-abc6-f5b2e79d9e3f")]
-	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _DRalnezo
 	{
