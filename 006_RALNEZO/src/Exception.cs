@@ -27,7 +27,20 @@ namespace RALNEZO
 		protected Exception(SerializationInfo info, StreamingContext context) : 
             base(info,context)
 		{
-			m_userMessage = false;
+			m_code = (CodeConstants) info.GetInt32("Code");
+			m_lastError = info.GetInt32("LastError");
+			m_userMessage = info.GetBoolean("UserMessage");
+		}
+
+		/// <summary>
+		/// Stores the error code with the rest of the exception's data.
+		/// </summary>
+		public override void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			base.GetObjectData(info, context);
+			info.AddValue("Code", (int) m_code);
+			info.AddValue("LastError", m_lastError);
+			info.AddValue("UserMessage", m_userMessage);
 		}
 
 		/// <summary>
@@ -131,7 +144,7 @@ namespace RALNEZO
 					{
 						message = Exception.m_ralnezoErrorText[index];
 					}
-					else if(index >= 10007 && index <= 10012)
+					else if(index >= 10007 && index <= 10014)
 					{
 						// Values for the .NET API errors
 						message = m_dotnetErrorText[index-10007]; 
@@ -805,6 +818,27 @@ namespace RALNEZO
 			BitmapIsLocked								= -10003,		
 			BitmapIsNotLocked							= -10004,	
 			BitmapIsLinked								= -10005, 
+			GdiError									= -10006,
+			BitmapInUse									= -10007,
+			// Names the other parts use, each joined to the member that means the same.
+			LinkedImageFunction							= BitmapIsLinked,
+			ImageLinked									= BitmapIsLinked,
+			InvalidParameter							= InvParameter,
+			InvalidArgument								= InvParameter,
+			InvalidArg									= InvParameter,
+			UnableFrameDimension						= DimensionNotSupported,
+			InvalidBitsPerPixel							= BitPerPixel,
+			BadBpp										= BitPerPixel,
+			InvalidRange								= InvRange,
+			BadImageSize								= InvRange,
+			BitmapLocked								= BitmapIsLocked,
+			BitmapNotLocked								= BitmapIsNotLocked,
+			LI_ERR_BAD_HANDLE							= InvHandle,
+			LI_ERR_GENERAL_FAILURE						= Failure,
+			LI_ERR_NO_MEMORY							= NoMemory,
+			OutOfMemory									= NoMemory,
+			ERROR_NO_MEMORY								= NoMemory,
+			LI_ERR_INVALID_DATA							= InvalidData,
 			OcrFailure									= -20000,
 			OcrBadBadParameter							= -20001,
 			OcrBadSequence								= -20002,
@@ -1779,7 +1813,9 @@ namespace RALNEZO
 			/* 10002 */ "Dimension not supported",
 			/* 10003 */ "Bitmap is locked",
 			/* 10004 */ "Bitmap is not locked",
-			/* 10005 */ "Bitmap is linked and cannot be changed"
+			/* 10005 */ "Bitmap is linked and cannot be changed",
+			/* 10006 */ "GDI error",
+			/* 10007 */ "Bitmap is in use"
 		};
 		
 		private static string[] m_ocrErrorText = 

@@ -1178,7 +1178,7 @@ namespace RALNEZO.Drawing
 							if (retValue == (int) Wrapper.Ltwrpr2.CodeConstants.SUCCESS)
 							{
 								retValue = Ltkrn.L_Resize(ptr, row, sourceBitmap.BitsPerPixel, ref info1, ref info2, hResize);
-								if (retValue >= 0)
+								if (retValue >= 1)
 								{
 									retValue = (int) Wrapper.Ltwrpr2.CodeConstants.SUCCESS;
 								}
@@ -1471,6 +1471,15 @@ namespace RALNEZO.Drawing
 					{
 						byte *ptrTemp = (byte *) scan0.ToPointer() + byteCount * row;
 						Win32.CopyMemory(new IntPtr(ptrTemp), ptr, byteCount);
+						if (bitmapHandle.Order == (int) Imaging.ByteOrder.Rgb)
+						{
+							for (int i = 0; i < byteCount; i += 4)
+							{
+								byte red = ptrTemp[i];
+								ptrTemp[i] = ptrTemp[i + 2];
+								ptrTemp[i + 2] = red;
+							}
+						}
 					}
 				}
 				Ltkrn.L_ReleaseBitmap(ref bitmapHandle);
@@ -1573,7 +1582,7 @@ namespace RALNEZO.Drawing
 
 			CheckAccessBitmap();
 
-			if (drawMethod == DrawMethodConstants.DrawImage)
+			if (drawMethod == DrawMethodConstants.Unmanaged)
 			{
 				Wrapper.Ltkrn.BITMAPHANDLE bitmap = GetBitmap(this.ActiveFrameIndex);
 				Win32.RECT destR = new Win32.RECT(0);
@@ -1942,7 +1951,7 @@ namespace RALNEZO.Drawing
 						{
 							Ltdis.L_FreeBitmapRgn(ref bitmap);
 						}
-						Ltkrn.L_RemoveBitmapListItem(m_hList, 0, ref bitmap);
+						Ltkrn.L_RemoveBitmapListItem(m_hList, this.ActiveFrameIndex, ref bitmap);
 					}
 				}
 				Ltkrn.L_DestroyBitmapList(m_hList);
@@ -2078,7 +2087,12 @@ namespace RALNEZO.Drawing
 
 			} while (count > 0);
 			sr.Flush();
-			Ltfil.L_StopFeedLoad(hFile);
+			retValue = Ltfil.L_StopFeedLoad(hFile);
+			if (retValue != (int) Wrapper.Ltwrpr2.CodeConstants.SUCCESS)
+			{
+				FreeList(true);
+				throw new Exception((Exception.CodeConstants) retValue);
+			}
 			GC.KeepAlive(callback);
 			m_rawFormat = m_tempFormat;
 			GC.KeepAlive(bitmapHandle);
@@ -4017,12 +4031,7 @@ namespace RALNEZO.Drawing
 				retValue = Ltkrn.L_ColorResBitmap(ref destBitmapHandle , ref destBitmapHandle,
 					bitsPerPixel, flags0,
 					IntPtr.Zero, IntPtr.Zero, 0, IntPtr.Zero, IntPtr.Zero);
-				if (retValue == (int) Wrapper.Ltwrpr2.CodeConstants.SUCCESS)
-				{
-					// Restore the byte order of the source
-					destBitmapHandle.Order = sourceBitmapHandle.Order;
-				}
-				else
+				if (retValue != (int) Wrapper.Ltwrpr2.CodeConstants.SUCCESS)
 				{
 					FreeBitmap(ref destBitmapHandle);
 					throw new Exception((Exception.CodeConstants) retValue);
@@ -4080,8 +4089,10 @@ namespace RALNEZO.Drawing
 				Ltkrn.BITMAPHANDLE sourceBitmapHandle = GetBitmap(this.ActiveFrameIndex);
 				if (m_lockBitmapColorResed)
 				{
+					int sourceFlags = sourceBitmapHandle.Order == (int) Imaging.ByteOrder.Gray ? 128 :
+						sourceBitmapHandle.Order == (int) Imaging.ByteOrder.Bgr ? 4 : 0;
 					retValue = Ltkrn.L_ColorResBitmap(ref destBitmapHandle, ref destBitmapHandle,
-						sourceBitmapHandle.BitsPerPixel, 0,
+						sourceBitmapHandle.BitsPerPixel, sourceFlags,
 						IntPtr.Zero, IntPtr.Zero, 0, IntPtr.Zero, IntPtr.Zero);
 				}
 				if (retValue == (int) Wrapper.Ltwrpr2.CodeConstants.SUCCESS)

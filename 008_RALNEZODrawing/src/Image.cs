@@ -382,14 +382,14 @@ namespace RALNEZO.Drawing
 
 		public void Draw( System.Drawing.Graphics g, int x, int y, System.Drawing.Rectangle srcRect, System.Drawing.GraphicsUnit srcUnit )
 		{
-			DrawInternal(g, new System.Drawing.RectangleF((float)x, (float)y, Width, Height),
+			DrawInternal(g, new System.Drawing.RectangleF((float)x, (float)y, srcRect.Width, srcRect.Height),
 				new System.Drawing.RectangleF(srcRect.Left, srcRect.Top, srcRect.Width, srcRect.Height), 
 				srcUnit, null, null, 0, DrawMethod );
 		}
 
 		public void Draw( System.Drawing.Graphics g, float x, float y, System.Drawing.RectangleF srcRect, System.Drawing.GraphicsUnit srcUnit )
 		{
-			DrawInternal(g, new System.Drawing.RectangleF(x, y, Width, Height),
+			DrawInternal(g, new System.Drawing.RectangleF(x, y, srcRect.Width, srcRect.Height),
 				srcRect, srcUnit, null, null, 0, DrawMethod );
 		}
 

@@ -79,6 +79,28 @@ namespace RALNEZO.Drawing {
 			/// Update the element of list.
 			/// </summary>
 			UpdateList      = 0x400,
+			Hide			= 0x800,
+			// Names the other parts use, each joined to the member that means the same.
+			NoChanges		= None,
+			PixelsChanged	= Data,
+			BitsChanged		= Data,
+			ByteValuesModified = Data,
+			FilterApplied	= Data,
+			ContentChange	= Data,
+			Change			= Data,
+			Update			= Data,
+			PropertiesChanged = Palette,
+			AttributesChanged = Palette,
+			WindowLevel		= Color,
+			BoundsChanged	= Dimension,
+			AdjustViewPhysicalSize = Dimension,
+			ForceToResize	= Dimension,
+			SizeModified	= Size,
+			Resize			= Size,
+			Resample		= Size,
+			ImageCropped	= Size,
+			Transformed		= Size,
+			Open			= NewBitmap,
 		}
 
 		/// <summary>

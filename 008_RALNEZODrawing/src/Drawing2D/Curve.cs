@@ -53,13 +53,12 @@ namespace RALNEZO.Drawing.Drawing2D {
 		}
 
 		/// <summary>
-		/// Fields are copied one by one, but the new curve shares the same Points array, so
-		/// changing an element through one curve shows in the other.
+		/// Fields are copied one by one, and the new curve gets its own copy of the Points array.
 		/// </summary>
 		public virtual object Clone() {
 			Curve countCurve = new Curve();
 			countCurve.m_type = m_type;
-			countCurve.m_points = m_points;
+			countCurve.m_points = m_points == null ? null : (System.Drawing.Point[]) m_points.Clone();
 			countCurve.m_fillMode = m_fillMode;
 			countCurve.m_tension = m_tension;
 			countCurve.m_close = m_close;
