@@ -107,6 +107,12 @@ namespace RALNEZO.Wrapper
 				if (transparent)
 					image.MakeTransparent(Color.FromArgb(Win32.GetRValue(bitmap.Transparency),
 						Win32.GetGValue(bitmap.Transparency), Win32.GetBValue(bitmap.Transparency)));
+				// the display mode's resample (512) and bicubic (1024) flags ask for smooth scaling
+				int mode = Ltdis.L_GetDisplayMode();
+				g.InterpolationMode = (mode & 1024) != 0 ? System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic :
+					(mode & 512) != 0 ? System.Drawing.Drawing2D.InterpolationMode.HighQualityBilinear :
+					System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
+				g.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.Half;
 				if (clip.right > clip.left && clip.bottom > clip.top)
 					g.SetClip(Rectangle.FromLTRB(clip.left, clip.top, clip.right, clip.bottom));
 				g.DrawImage(image, Rectangle.FromLTRB(destination.left, destination.top, destination.right, destination.bottom),

@@ -396,6 +396,11 @@ namespace RALNEZO.Wrapper
 			{
 				return (int) Codes.FileWrite;
 			}
+			catch (NotImplementedException)
+			{
+				// System.Drawing on this platform writes no multi-page files
+				return (int) Codes.FeatureNotSupported;
+			}
 			finally
 			{
 				if (first != null)
