@@ -44,13 +44,11 @@ namespace RALNEZO.Drawing
 		{
 			if(Linked) throw new Exception(Exception.CodeConstants.ImageLinked);  //can't clone into a linked image
 
-			Dispose();
-
 			m_flags = image.m_flags;
 			m_drawMethod = image.m_drawMethod;
 			m_frameDimension = image.m_frameDimension;
 			m_activeFrameIndex = image.m_activeFrameIndex;
-			m_linked = image.m_linked;
+			m_linked = false;	// the clone holds its own copy of the pixels
 			m_enableEvents = image.m_enableEvents;
 		}
 

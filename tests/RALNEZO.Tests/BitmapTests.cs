@@ -241,6 +241,21 @@ namespace RALNEZO.Tests
 		}
 
 		[Fact]
+		public void CloneOfALinkedImageIsItsOwn()
+		{
+			using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(3, 2, System.Drawing.Imaging.PixelFormat.Format24bppRgb))
+			{
+				image.SetPixel(1, 1, Color.Red);
+				RBitmap linked = (RBitmap) RImage.Link(image);
+				Assert.True(linked.Linked);
+				RBitmap clone = new RBitmap(linked);
+				Assert.False(clone.Linked);
+				AssertColor(Color.Red, clone.GetPixel(1, 1));
+				clone.Dispose();
+			}
+		}
+
+		[Fact]
 		public void FramesCountSelectInsertDelete()
 		{
 			using (RBitmap bitmap = MakeBitmap())
