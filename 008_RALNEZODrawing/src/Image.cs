@@ -44,13 +44,11 @@ namespace RALNEZO.Drawing
 		{
 			if(Linked) throw new Exception(Exception.CodeConstants.ImageLinked);  //can't clone into a linked image
 
-			Dispose();
-
 			m_flags = image.m_flags;
 			m_drawMethod = image.m_drawMethod;
 			m_frameDimension = image.m_frameDimension;
 			m_activeFrameIndex = image.m_activeFrameIndex;
-			m_linked = image.m_linked;
+			m_linked = false;	// the clone holds its own copy of the pixels
 			m_enableEvents = image.m_enableEvents;
 		}
 
@@ -382,14 +380,14 @@ namespace RALNEZO.Drawing
 
 		public void Draw( System.Drawing.Graphics g, int x, int y, System.Drawing.Rectangle srcRect, System.Drawing.GraphicsUnit srcUnit )
 		{
-			DrawInternal(g, new System.Drawing.RectangleF((float)x, (float)y, Width, Height),
+			DrawInternal(g, new System.Drawing.RectangleF((float)x, (float)y, srcRect.Width, srcRect.Height),
 				new System.Drawing.RectangleF(srcRect.Left, srcRect.Top, srcRect.Width, srcRect.Height), 
 				srcUnit, null, null, 0, DrawMethod );
 		}
 
 		public void Draw( System.Drawing.Graphics g, float x, float y, System.Drawing.RectangleF srcRect, System.Drawing.GraphicsUnit srcUnit )
 		{
-			DrawInternal(g, new System.Drawing.RectangleF(x, y, Width, Height),
+			DrawInternal(g, new System.Drawing.RectangleF(x, y, srcRect.Width, srcRect.Height),
 				srcRect, srcUnit, null, null, 0, DrawMethod );
 		}
 
