@@ -14,6 +14,29 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 		ImageProcessing.DotRemoveDelegate m_callback = null;
 		public DotRemoveProcessFilter(object owner, ImageProcessing.ProgressDelegate onProgress):base(owner, onProgress){}
 
+		public void Process(Image image, DotRemoveFilter dotRemove, ImageProcessing.DotRemoveDelegate callback)
+		{
+			DefaultStart(image);
+			try
+			{
+				m_callback = callback;
+				Ltimg.DOTREMOVE options = new Ltimg.DOTREMOVE();
+				options.uFlags = (int) dotRemove.Flags;
+				options.iMinDotWidth = dotRemove.Minimum.Width;
+				options.iMinDotHeight = dotRemove.Minimum.Height;
+				options.iMaxDotWidth = dotRemove.Maximum.Width;
+				options.iMaxDotHeight = dotRemove.Maximum.Height;
+				Ltimg.DOCCLEANRESULT found = StartDocClean();
+				int result = Ltimg.L_DotRemoveBitmap(ref m_bitmapHandle, ref options, new Ltimg.DOTREMOVECALLBACK(DotRemoveCallback), IntPtr.Zero, ref found);
+				EndDocClean(image, dotRemove, ref found, result);
+			}
+			catch(RALNEZO.Exception ex)
+			{
+				DefaultCleanUp(image);
+				throw ex;
+			}
+		}
+
 		private int DotRemoveCallback(IntPtr hRgn, ref Win32.RECT pBoundingRect, int iWhiteCount, int iBlackCount, IntPtr pUserData)
 		{
 			int iReturn;

@@ -12,6 +12,32 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 
     public HolePunchRemoveProcessFilter (object owner, ImageProcessing.ProgressDelegate onProgress) : base (owner, onProgress){}
 
+    public void Process (RALNEZO.Drawing.Image image, HolePunchRemoveFilter holePunchRemove, ImageProcessing.HolePunchRemoveDelegate callback)
+    {
+      DefaultStart (image);
+      try
+      {
+        m_callback = callback;
+        Ltimg.HOLEPUNCHREMOVE options = new Ltimg.HOLEPUNCHREMOVE ();
+        options.uFlags = (int) holePunchRemove.Flags;
+        options.iMinHoleCount = holePunchRemove.MinCount;
+        options.iMaxHoleCount = holePunchRemove.MaxCount;
+        options.iMinHoleWidth = holePunchRemove.Minimum.Width;
+        options.iMinHoleHeight = holePunchRemove.Minimum.Height;
+        options.iMaxHoleWidth = holePunchRemove.Maximum.Width;
+        options.iMaxHoleHeight = holePunchRemove.Maximum.Height;
+        options.uLocation = (int) holePunchRemove.Location;
+        Ltimg.DOCCLEANRESULT found = StartDocClean ();
+        int result = Ltimg.L_HolePunchRemoveBitmap (ref m_bitmapHandle, ref options, new Ltimg.HOLEPUNCHREMOVECALLBACK (HolePunchRemoveCallback), IntPtr.Zero, ref found);
+        EndDocClean (image, holePunchRemove, ref found, result);
+      }
+      catch (RALNEZO.Exception ex)
+      {
+        DefaultCleanUp (image);
+        throw ex;
+      }
+    }
+
     private int HolePunchRemoveCallback (
       IntPtr hRgn, 
       ref Win32.RECT pBoundingRect,

@@ -301,6 +301,33 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
         {
         }
 
+        public void Process(RALNEZO.Drawing.Image image, LineRemoveFilter lineRemove, ImageProcessing.LineRemoveDelegate callback)
+        {
+            DefaultStart(image);
+            try
+            {
+                m_callback = callback;
+                RALNEZO.Wrapper.Ltimg.LINEREMOVE options = new RALNEZO.Wrapper.Ltimg.LINEREMOVE();
+                options.uFlags = (int)lineRemove.Flags;
+                options.iMinLineLength = lineRemove.MinLineLength;
+                options.iMaxLineWidth = lineRemove.MaxLineWidth;
+                options.iWall = lineRemove.Wall;
+                options.iMaxWallPercent = lineRemove.MaxWallPercent;
+                options.iGapLength = lineRemove.GapLength;
+                options.iVariance = lineRemove.LineVariance;
+                options.uRemoveFlags = (int)lineRemove.Remove;
+                RALNEZO.Wrapper.Ltimg.DOCCLEANRESULT found = StartDocClean();
+                int result = RALNEZO.Wrapper.Ltimg.L_LineRemoveBitmap(ref m_bitmapHandle, ref options,
+                    new RALNEZO.Wrapper.Ltimg.LINEREMOVECALLBACK(LineRemoveCallback), System.IntPtr.Zero, ref found);
+                EndDocClean(image, lineRemove, ref found, result);
+            }
+            catch (RALNEZO.Exception ex)
+            {
+                DefaultCleanUp(image);
+                throw ex;
+            }
+        }
+
         private int LineRemoveCallback(System.IntPtr hRgn, int iStartRow, int iStartCol, int iLength, System.IntPtr pUserData)
         {
             int status = 1;
@@ -873,6 +900,34 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
                     DefaultCleanUp(image);
                     throw ex;
                 }
+            }
+        }
+
+        public void Process(RALNEZO.Drawing.Image image, System.Drawing.Size cellSize, int lightness, RALNEZO.Drawing.Image[] images)
+        {
+            RALNEZO.Wrapper.Ltkrn.BITMAPHANDLE[] handles = new RALNEZO.Wrapper.Ltkrn.BITMAPHANDLE[images.Length];
+            for (int i = 0; i < images.Length; i++)
+                handles[i] = GetRalnezoBitmapHandle(images[i]);
+
+            System.IntPtr hList = System.IntPtr.Zero;
+            DefaultStart(image);
+            try
+            {
+                CreateBitmapList(ref hList, ref handles, handles.Length);
+                int result = RALNEZO.Wrapper.Ltimg.L_PicturizeBitmapList(ref m_bitmapHandle, cellSize.Width, cellSize.Height, lightness, hList);
+                if (result != RALNEZO.Wrapper.Ltkrn.SUCCESS)
+                    throw new RALNEZO.Exception((RALNEZO.Exception.CodeConstants)result);
+
+                DefaultEnd(image, RALNEZO.Drawing.ImageChangeEventArgs.ChangeFlagsConstants.BitsChanged);
+            }
+            catch (System.Exception ex)
+            {
+                DefaultCleanUp(image);
+                throw ex;
+            }
+            finally
+            {
+                FreeList(hList);
             }
         }
 

@@ -48,7 +48,8 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 			Master,
 			Red,
 			Green,
-			Blue
+			Blue,
+			Gray = Master
 		}
 		
 		// color resolution dither type enumerations
@@ -227,7 +228,8 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 			Circular,
 			Elliptical,
 			Random,
-			Linear
+			Linear,
+			Offset = Print
 		}
 
 		// picturize options
@@ -255,7 +257,12 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 			Resample =		0x0002,
 			FavorBlackOrResample =	0x0003,
 			BiCubic =				0x0004,
-			FavorBlackOrBiCubic =	0x0005
+			FavorBlackOrBiCubic =	0x0005,
+			// what the size dialog shows and returns: a new size, a percentage, both, or a resolution
+			Size =					0x0010,
+			Percent =				0x0020,
+			Both =					0x0030,
+			Resolution =			0x0040
 		}
 		
 		// resize region options

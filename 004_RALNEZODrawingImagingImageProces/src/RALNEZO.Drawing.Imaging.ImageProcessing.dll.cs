@@ -1501,7 +1501,7 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
             m_ralnezoRegion = image;
             if (null != m_ralnezoRegion)
             {
-                ((RALNEZO.Drawing.Bitmap)m_ralnezoRegion).DrawAttributes = RALNEZO.Drawing.Bitmap.DrawAttributesConstants.RegionColor;
+                ((RALNEZO.Drawing.Bitmap)m_ralnezoRegion).DrawAttributes = RALNEZO.Drawing.Bitmap.DrawAttributesConstants.DrawImage | RALNEZO.Drawing.Bitmap.DrawAttributesConstants.DrawRegionFilled;
                 ((RALNEZO.Drawing.Bitmap)m_ralnezoRegion).RegionColor = Color.Yellow;
             }
         }
@@ -1673,6 +1673,30 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
         public BorderRemoveProcessFilter(object owner, ImageProcessing.ProgressDelegate onProgress)
             : base(owner, onProgress)
         {
+        }
+
+        public void Process(RALNEZO.Drawing.Image image, BorderRemoveFilter borderRemove, ImageProcessing.BorderRemoveDelegate callback)
+        {
+            DefaultStart(image);
+            try
+            {
+                m_callback = callback;
+                RALNEZO.Wrapper.Ltimg.BORDERREMOVE options = new RALNEZO.Wrapper.Ltimg.BORDERREMOVE();
+                options.uFlags = (int)borderRemove.Flags;
+                options.uBorderToRemove = (int)borderRemove.Border;
+                options.iBorderPercent = borderRemove.Percent;
+                options.iWhiteNoiseLength = borderRemove.WhiteNoiseLength;
+                options.iVariance = borderRemove.Variance;
+                RALNEZO.Wrapper.Ltimg.DOCCLEANRESULT found = StartDocClean();
+                int result = RALNEZO.Wrapper.Ltimg.L_BorderRemoveBitmap(ref m_bitmapHandle, ref options,
+                    new RALNEZO.Wrapper.Ltimg.BORDERREMOVECALLBACK(BorderRemoveCallback), IntPtr.Zero, ref found);
+                EndDocClean(image, borderRemove, ref found, result);
+            }
+            catch (RALNEZO.Exception ex)
+            {
+                DefaultCleanUp(image);
+                throw ex;
+            }
         }
 
         private int BorderRemoveCallback(IntPtr hRgn, int uBorderToRemove, ref RALNEZO.Wrapper.Win32.RECT pBoundingRect,

@@ -179,6 +179,29 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 		{
 		}
 
+		public void Process(Image image, InvertedTextFilter invertedText, ImageProcessing.InvertedTextDelegate callback)
+		{
+			DefaultStart(image);
+			try
+			{
+				m_callback = callback;
+				Ltimg.INVERTEDTEXT options = new Ltimg.INVERTEDTEXT();
+				options.uFlags = (int) invertedText.Flags;
+				options.iMinInvertWidth = invertedText.MinInvert.Width;
+				options.iMinInvertHeight = invertedText.MinInvert.Height;
+				options.iMinBlackPercent = invertedText.MinBlackPercent;
+				options.iMaxBlackPercent = invertedText.MaxBlackPercent;
+				Ltimg.DOCCLEANRESULT found = StartDocClean();
+				int result = Ltimg.L_InvertedTextBitmap(ref m_bitmapHandle, ref options, new Ltimg.INVERTEDTEXTCALLBACK(InvertedTextCallback), IntPtr.Zero, ref found);
+				EndDocClean(image, invertedText, ref found, result);
+			}
+			catch (RALNEZO.Exception ex)
+			{
+				DefaultCleanUp(image);
+				throw ex;
+			}
+		}
+
 		private int InvertedTextCallback(IntPtr hRgn, ref Win32.RECT pBoundingRect, int iWhiteCount, int iBlackCount,
 			IntPtr pUserData)
 		{

@@ -8,14 +8,14 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 	{
 		#region Constructor
 
-		public SizeFilter(object owner, ProgressDelegate onProgress) : base(owner, onProgress) {}
+		public SizeFilter(object owner, ImageProcessing.ProgressDelegate onProgress) : base(owner, onProgress) {}
 		#endregion
 
 		#region Methods
 
 		// Public //
 
-		public void Process(Image image, Size newSize, ResizeConstants flags)
+		public void Process(Image image, Size newSize, ImageProcessing.ResizeConstants flags)
 		{
 			DefaultStart(image);
 			try

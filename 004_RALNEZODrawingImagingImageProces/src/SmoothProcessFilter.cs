@@ -7,15 +7,35 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
     {
 		#region Fields
 
-		private SmoothDelegate m_callback			= null;
+		private ImageProcessing.SmoothDelegate m_callback			= null;
 		#endregion
 
 		#region Constructors
 
-		public SmoothProcessFilter(object owner, ProgressDelegate onProgress) : base(owner, onProgress) {}
+		public SmoothProcessFilter(object owner, ImageProcessing.ProgressDelegate onProgress) : base(owner, onProgress) {}
 		#endregion
 
 		#region Methods
+
+		public void Process(Image image, SmoothFilter smooth, ImageProcessing.SmoothDelegate callback)
+		{
+			DefaultStart(image);
+			try
+			{
+				m_callback = callback;
+				Ltimg.SMOOTH options = new Ltimg.SMOOTH();
+				options.nLength = smooth.Length;
+				options.uFlags = (int) smooth.Flags;
+				Ltimg.DOCCLEANRESULT found = StartDocClean();
+				int result = Ltimg.L_SmoothBitmap(ref m_bitmapHandle, ref options, new Ltimg.SMOOTHCALLBACK(SmoothCallback), IntPtr.Zero, ref found);
+				EndDocClean(image, smooth, ref found, result);
+			}
+			catch(RALNEZO.Exception ex)
+			{
+				DefaultCleanUp(image);
+				throw ex;
+			}
+		}
 
 		// Private //
 

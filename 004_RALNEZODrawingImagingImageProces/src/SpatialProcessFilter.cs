@@ -8,7 +8,7 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 	{
 		#region Constructor
 
-		public SpatialProcessFilter(object owner, ProgressDelegate onProgress) : base(owner, onProgress) {}
+		public SpatialProcessFilter(object owner, ImageProcessing.ProgressDelegate onProgress) : base(owner, onProgress) {}
 		#endregion
 
 		#region Methods

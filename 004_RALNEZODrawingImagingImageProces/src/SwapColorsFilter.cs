@@ -8,14 +8,14 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 	{
 		#region Constructor
 
-		public SwapColorsFilter(object owner, ProgressDelegate onProgress) : base(owner, onProgress) {}
+		public SwapColorsFilter(object owner, ImageProcessing.ProgressDelegate onProgress) : base(owner, onProgress) {}
 		#endregion
 
 		#region Methods
 
 		// Public //
 
-		public void Process(Image image, SwapColorsConstants flags)
+		public void Process(Image image, ImageProcessing.SwapColorsConstants flags)
 		{
 			DefaultStart(image);
 			try

@@ -8,7 +8,7 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 	{
 		#region Constructor
 
-		public TrimFilter(object owner, ProgressDelegate onProgress) : base(owner, onProgress) {}
+		public TrimFilter(object owner, ImageProcessing.ProgressDelegate onProgress) : base(owner, onProgress) {}
 		#endregion
 		
 		#region Methods

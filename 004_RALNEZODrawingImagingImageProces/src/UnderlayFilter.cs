@@ -8,14 +8,14 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 	{
 		#region Constructor
 
-		public UnderlayFilter(object owner, ProgressDelegate onProgress) : base(owner, onProgress) {}
+		public UnderlayFilter(object owner, ImageProcessing.ProgressDelegate onProgress) : base(owner, onProgress) {}
 		#endregion
 
 		#region Methods
 
 		// Public //
 
-		public void Process(Image image, Image imageSrc, UnderlayConstants flags)
+		public void Process(Image image, Image imageSrc, ImageProcessing.UnderlayConstants flags)
 		{
 			Ltkrn.BITMAPHANDLE underlayBitmap = new Ltkrn.BITMAPHANDLE(0);
 			DefaultStart(image);

@@ -8,16 +8,16 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 	{
 		#region Constructor
 
-		public UnsharpMaskFilter(object owner, ProgressDelegate onProgress) : base(owner, onProgress) {}
+		public UnsharpMaskFilter(object owner, ImageProcessing.ProgressDelegate onProgress) : base(owner, onProgress) {}
 		#endregion
 		
 		#region Methods
 
 		// Public //
 		
-		public void Process(Image image, int amount, int radius, int threshold, ColorSpaceConstants colorSpace)
+		public void Process(Image image, int amount, int radius, int threshold, ImageProcessing.ColorSpaceConstants colorSpace)
 		{
-			if(colorSpace == ColorSpaceConstants.Gray)
+			if(colorSpace == ImageProcessing.ColorSpaceConstants.Gray)
 			{
 				throw new RALNEZO.Exception(Exception.CodeConstants.InvalidParameter);
 			}

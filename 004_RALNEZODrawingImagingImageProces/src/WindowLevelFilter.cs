@@ -8,7 +8,7 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 	{
 		#region Constructors
 
-		public WindowLevelFilter(object owner, ProgressDelegate onProgress) : base(owner, onProgress) {}
+		public WindowLevelFilter(object owner, ImageProcessing.ProgressDelegate onProgress) : base(owner, onProgress) {}
 		#endregion
 
 		#region Methods

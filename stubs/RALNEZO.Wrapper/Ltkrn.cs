@@ -41,6 +41,7 @@ namespace RALNEZO.Wrapper
 			public int PaintContrast;
 			public int PaintGamma;
 			public int PaintIntensity;
+			public int pRgnInfo;
 
 			public BITMAPHANDLE(int dummy)
 			{

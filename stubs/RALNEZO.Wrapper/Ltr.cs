@@ -12,13 +12,18 @@ namespace RALNEZO.Wrapper
 		[StructLayout(LayoutKind.Sequential)]
 		public struct CHANGEINFO
 		{
-			public int xCenter;
-			public int yCenter;
+			public double xCenter;
+			public double yCenter;
 			public int nAngle;
 			public int nOldWidth;
 			public int nOldHeight;
 			public int nNewWidth;
 			public int nNewHeight;
+
+			public CHANGEINFO(int dummy)
+			{
+				this = default(CHANGEINFO);
+			}
 		}
 
 		public static int Advise(int rasterObject, ADVISECALLBACK callback, int hList)

@@ -42,6 +42,11 @@ namespace RALNEZO.Wrapper
 		{
 			public int x;
 			public int y;
+
+			public POINT(int dummy)
+			{
+				x = y = 0;
+			}
 		}
 
 		public static int GetLastError()
