@@ -35,6 +35,7 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 
 				m_rowCount = 0 ;
 				m_lastPercent = -1;
+				int result;
 		
 				// was the caller-defined palette specified?
 				if(palette != null)
@@ -49,14 +50,16 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 						lpPalette[loop].rgbBlue = colors[loop].B;
 						lpPalette[loop].rgbReserved = 0;
 					}
-					Ltkrn.L_ColorResBitmap(ref m_bitmapHandle, ref m_bitmapHandle, pixelBits, flags, ref lpPalette[0], 
+					result = Ltkrn.L_ColorResBitmap(ref m_bitmapHandle, ref m_bitmapHandle, pixelBits, flags, ref lpPalette[0], 
 						IntPtr.Zero, numColorEntries, new Ltkrn.COLORRESCALLBACK(ColorResCallback), IntPtr.Zero);
 				}
 				else
 				{
-					Ltkrn.L_ColorResBitmap(ref m_bitmapHandle, ref m_bitmapHandle, pixelBits, flags, IntPtr.Zero, 
+					result = Ltkrn.L_ColorResBitmap(ref m_bitmapHandle, ref m_bitmapHandle, pixelBits, flags, IntPtr.Zero, 
 						IntPtr.Zero, 0, new Ltkrn.COLORRESCALLBACK(ColorResCallback), IntPtr.Zero);
 				}
+				if (result != 1)
+					throw new RALNEZO.Exception((RALNEZO.Exception.CodeConstants)result);
 				DefaultEnd(image, ImageChangeEventArgs.ChangeFlagsConstants.PixelsChanged | ImageChangeEventArgs.ChangeFlagsConstants.PropertiesChanged);
 			}
 			catch(System.Exception exc) 

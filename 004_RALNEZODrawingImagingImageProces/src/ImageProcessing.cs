@@ -138,9 +138,9 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 			DstGreen	= 0x00200000,
 			DstBlue		= 0x00300000,
 			ResMaster	= 0x00000000,
-			ResRed		= 0x00100000,
-			ResGreen	= 0x00200000,
-			ResBlue		= 0x00300000
+			ResRed		= 0x01000000,
+			ResGreen	= 0x02000000,
+			ResBlue		= 0x03000000
 		}
 		
 		// the contour options

@@ -281,9 +281,9 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 				
 				if (size > 0)
 				{
-					Win32.CopyMemory(red,new IntPtr(pRed),size);
-					Win32.CopyMemory(green,new IntPtr(pGreen),size);
-					Win32.CopyMemory(blue,new IntPtr(pBlue),size);
+					Win32.CopyMemory(red,new IntPtr(pRed),size * 4);
+					Win32.CopyMemory(green,new IntPtr(pGreen),size * 4);
+					Win32.CopyMemory(blue,new IntPtr(pBlue),size * 4);
 				}
 
 				if (pRed != 0)

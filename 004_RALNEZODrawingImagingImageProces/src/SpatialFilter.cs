@@ -218,7 +218,7 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 					
 				case TypeConstants.GradientSW:
 				{
-					int[,] matrix = {{1, -1, -1}, {1, -2, 1}, {1, 1, 1}};
+					int[,] matrix = {{1, -1, -1}, {1, -2, -1}, {1, 1, 1}};
 					Construct3x3(1, 0, matrix);
 					break;
 				}
