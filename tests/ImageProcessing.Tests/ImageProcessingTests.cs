@@ -144,9 +144,9 @@ namespace ImageProcessing.Tests
 				m_ip.Contrast(b, 10);
 				m_ip.RemapIntensity(b, new int[256], IP.ChannelConstants.Gray);
 				int[] red, green, blue;
-				m_ip.LineProfile(b, new Point(0, 0), new Point(5, 0), out red, out green, out blue);
+				m_ip.LineProfile(b, new Point(5, 0), new Point(0, 0), out red, out green, out blue);
 				Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, red);
-				Assert.Equal(new[] { 255, 0, 0, 0, 0, 0 }, green);
+				Assert.Equal(new[] { 0, 0, 0, 0, 0, 255 }, blue);
 			}
 			int[] lut = new int[256];
 			lut[255] = 255;
