@@ -48,7 +48,8 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 			Master,
 			Red,
 			Green,
-			Blue
+			Blue,
+			Gray = Master
 		}
 		
 		// color resolution dither type enumerations
@@ -137,9 +138,9 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 			DstGreen	= 0x00200000,
 			DstBlue		= 0x00300000,
 			ResMaster	= 0x00000000,
-			ResRed		= 0x00100000,
-			ResGreen	= 0x00200000,
-			ResBlue		= 0x00300000
+			ResRed		= 0x01000000,
+			ResGreen	= 0x02000000,
+			ResBlue		= 0x03000000
 		}
 		
 		// the contour options
@@ -227,7 +228,8 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 			Circular,
 			Elliptical,
 			Random,
-			Linear
+			Linear,
+			Offset = Print
 		}
 
 		// picturize options
@@ -255,7 +257,12 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 			Resample =		0x0002,
 			FavorBlackOrResample =	0x0003,
 			BiCubic =				0x0004,
-			FavorBlackOrBiCubic =	0x0005
+			FavorBlackOrBiCubic =	0x0005,
+			// what the size dialog shows and returns: a new size, a percentage, both, or a resolution
+			Size =					0x0010,
+			Percent =				0x0020,
+			Both =					0x0030,
+			Resolution =			0x0040
 		}
 		
 		// resize region options
