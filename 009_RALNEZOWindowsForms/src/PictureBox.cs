@@ -1087,10 +1087,11 @@ namespace RALNEZO.Windows.Forms
 			// 10, scrolled 50 (position -50), zoom 2: client x 110 becomes 110 - (10 - 50) = 150,
 			// then 75 after scaling, plus the source left.
 			if (invertZoom) matrix.Translate(-x, -y, MatrixOrder.Append);
+			else matrix.Translate(-SourceRectangle.Left, -SourceRectangle.Top, MatrixOrder.Append);
 			if (invertZoom) matrix.Scale(1f / (float)XZoomFactor, 1f / (float)YZoomFactor, MatrixOrder.Append);
 			else matrix.Scale((float)XZoomFactor, (float)YZoomFactor, MatrixOrder.Append);
 
-			matrix.Translate(SourceRectangle.Left, SourceRectangle.Top, MatrixOrder.Append);
+			if (invertZoom) matrix.Translate(SourceRectangle.Left, SourceRectangle.Top, MatrixOrder.Append);
 
 			if (!invertZoom) matrix.Translate(-x, -y, MatrixOrder.Append);
 
