@@ -161,7 +161,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             // owner is dereferenced for its Handle without a null check, so a null owner throws
             // here, unlike ColorResDialog and ContourDialog.
             int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetAngle(owner.Handle, ref bitmapHandle,
-                        ref getAngleDlgParm, nFlags, new HelpDelegate(HelpCallback), IntPtr.Zero);
+                        ref getAngleDlgParm, nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;
             // Any result other than 1 leaves every property as it was and the image untouched;
             // only the raw result goes on to GetDialogResult.

@@ -95,7 +95,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
 
             CommonDialog.CurrentDialog = this;
             int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetChange(owner.Handle, ref bitmapHandle,
-                        ref getchangedlgpama, nFlags, new HelpDelegate(HelpCallback), IntPtr.Zero);
+                        ref getchangedlgpama, nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;
             if (nResult == 1)
             {

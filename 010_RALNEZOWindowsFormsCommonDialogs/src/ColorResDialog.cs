@@ -276,7 +276,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             int showConstant = (int)this.ShowBit | (int)this.ShowPalette | (int)this.ShowDither;
             // A null owner becomes a zero window handle here instead of throwing.
             int nResult = Ltdlg.L_DlgColorRes(owner != null ? owner.Handle : IntPtr.Zero, ref bitmapHandle, ref colorResDlgParm,
-                        nFlags, showConstant, new HelpDelegate(HelpCallback), IntPtr.Zero);
+                        nFlags, showConstant, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;
             if (nResult == 1)
             {

@@ -736,7 +736,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
 		}
 
 		public CommonDialog() {
-			m_dlgFont = new Font("Helv", 8, FontStyle.Regular);
+			if (m_dlgFont == null) m_dlgFont = new Font("Helv", 8, FontStyle.Regular);
 		}
 
 		internal static Color ConvertColor(int colorRef) {

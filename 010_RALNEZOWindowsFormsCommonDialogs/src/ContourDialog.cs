@@ -262,7 +262,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             CommonDialog.CurrentDialog = this;
             // A null owner is sent as a zero handle instead of throwing.
             int nResult = Ltdlg.L_DlgContourFilter(owner != null ? owner.Handle : IntPtr.Zero, ref bitmapHandle, ref contourFilterDlgParm,
-                        nFlags, new HelpDelegate(HelpCallback), IntPtr.Zero);
+                        nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;
             // Any other result leaves all properties unchanged and the image untouched.
             if (nResult == 1)

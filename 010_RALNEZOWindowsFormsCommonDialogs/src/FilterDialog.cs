@@ -113,7 +113,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             CommonDialog.CurrentDialog = this;
             // owner is dereferenced directly, so a null owner throws.
             int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetFilter(owner.Handle, ref bitmapHandle,
-                ref filterdlgparm, nFlags, new HelpDelegate(HelpCallback), IntPtr.Zero);
+                ref filterdlgparm, nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;
             if (nResult == 1)
             {

@@ -107,7 +107,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             CommonDialog.CurrentDialog = this;
             // owner is dereferenced directly, so a null owner throws.
             int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetGamma(owner.Handle, ref bitmapHandle,
-                        ref getGammaDlgParm, nFlags, new HelpDelegate(HelpCallback), IntPtr.Zero);
+                        ref getGammaDlgParm, nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;
             if (nResult == 1)
             {

@@ -356,7 +356,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
                         {
                             // If image has frames, get the current image
                             if (Image.FrameCount > 0)
-                                hBitmap = PreviewCommonDialog.GetBitmapHandle(Image);
+                                hBitmap = GetBitmapHandle(Image);
 
                             // Convert bitmap handle to pointer
                             Ltkrn.FillToIntPtr(ref pImage, ref hBitmap);
@@ -493,7 +493,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
                     // Show the dialog
                     PreviewCommonDialog.CurrentDialog = this;
                     int iRet = Ltdlg.L_DlgFileOpen(owner.Handle, ref dlgFileOpen, ref dlgStruct, uDlgOptions, 
-                                        new RALNEZO.Wrapper.Ltdlg.DLGHELPPROC(PreviewCommonDialog.HelpCallback), 
+                                        PreviewCommonDialog.HelpCallback, 
                                         new System.IntPtr(0));
                     PreviewCommonDialog.CurrentDialog = null;
 
@@ -529,7 +529,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
                             {
                                 byte* pMultiFile = (byte *)dlgFileOpen.lpstrFile.ToPointer();
 
-                                for(int j=0; j<MaxPath; j++)
+                                for(int j=0; j+1<MaxPath; j++)
                                 {
                                     if (pMultiFile[j] == 0 && pMultiFile[j+1] == 0)
                                         break;
@@ -553,6 +553,10 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
                                     strFile = Marshal.PtrToStringAnsi(pNextMultiFile);
                                     arrFileNames.Add(strDir + '\\' + strFile);
                                 }
+
+                                // One file picked: the buffer holds just its full name
+                                if (nLenIndex == 0)
+                                    arrFileNames.Add(strDir);
 
                                 // Populate selected files
                                 m_fileNames = new String[arrFileNames.Count];

@@ -822,14 +822,12 @@ public class WindowLevelDialog : PreviewCommonDialog
 
 			return CommonDialog.GetDialogResult(result);
 		}
-		catch(System.Exception ex)
+		finally
 		{
 			if(p_LUT != IntPtr.Zero)
 			{
 				RALNEZO.Wrapper.Win32.Free(((IntPtr.Size == 8) ? (int) p_LUT : p_LUT.ToInt32()));
 			}
-
-			throw ex;
 		}
 	}
 

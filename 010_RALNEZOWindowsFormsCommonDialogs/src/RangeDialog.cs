@@ -56,7 +56,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
         public override DialogResult ShowDialog(IWin32Window owner)
         {
             // Get bitmap handle from Image
-            RALNEZO.Wrapper.Ltkrn.BITMAPHANDLE hBitmap = PreviewCommonDialog.GetBitmapHandle(Image);
+            RALNEZO.Wrapper.Ltkrn.BITMAPHANDLE hBitmap = GetBitmapHandle(Image);
 
             // First update dialog font
             UpdateDlgFont();
@@ -80,7 +80,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
 
             // Show the dialog
             PreviewCommonDialog.CurrentDialog = this;
-            int iRet = RALNEZO.Wrapper.Ltdlg.L_DlgGetRange(owner.Handle, ref hBitmap, ref dlgStruct, uDlgOptions, new RALNEZO.Wrapper.Ltdlg.DLGHELPPROC(PreviewCommonDialog.HelpCallback), System.IntPtr.Zero);
+            int iRet = RALNEZO.Wrapper.Ltdlg.L_DlgGetRange(owner.Handle, ref hBitmap, ref dlgStruct, uDlgOptions, PreviewCommonDialog.HelpCallback, System.IntPtr.Zero);
             PreviewCommonDialog.CurrentDialog = null;
 
             // If user clicked on OK, get the dialog values

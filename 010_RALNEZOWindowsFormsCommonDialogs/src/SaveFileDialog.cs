@@ -317,7 +317,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
                             throw new Exception(Exception.CodeConstants.OutOfMemory);
                         if (Image.FrameCount > 0)
                         {
-                            hBitmap = PreviewCommonDialog.GetBitmapHandle(Image);
+                            hBitmap = GetBitmapHandle(Image);
                             Ltkrn.FillToIntPtr(ref pImage, ref hBitmap);
                         }
                     }
@@ -450,7 +450,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
                         PreviewCommonDialog.CurrentDialog = this;
                         iRet = Ltdlg.L_DlgFileSave(owner.Handle, ref dlgFileSave, ref dlgStruct, uDlgOptions, 
                             pFormats, nCount,
-                            new RALNEZO.Wrapper.Ltdlg.DLGHELPPROC(PreviewCommonDialog.HelpCallback), 
+                            PreviewCommonDialog.HelpCallback, 
                             System.IntPtr.Zero);
                         PreviewCommonDialog.CurrentDialog = null;
                     }
@@ -459,7 +459,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
                         PreviewCommonDialog.CurrentDialog = this;
                         iRet = Ltdlg.L_DlgFileSave(owner.Handle, ref dlgFileSave, ref dlgStruct, uDlgOptions, 
                             System.IntPtr.Zero, 0,
-                            new RALNEZO.Wrapper.Ltdlg.DLGHELPPROC(PreviewCommonDialog.HelpCallback), 
+                            PreviewCommonDialog.HelpCallback, 
                             System.IntPtr.Zero);
                         PreviewCommonDialog.CurrentDialog = null;
                     }
