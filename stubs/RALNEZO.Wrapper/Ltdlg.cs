@@ -14,11 +14,6 @@ using System.Text;
 
 namespace RALNEZO.Wrapper
 {
-	public static partial class Ltkrn
-	{
-		public const int SUCCESS = 1;
-	}
-
 	public static class Ltdlg
 	{
 		public delegate void COMMDLGHELPCB(int uDlgFrom, int nCtlID, IntPtr pUserData);
