@@ -264,7 +264,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             colorResDlgParm.nSize = 16;
             colorResDlgParm.nBitsPerPixel = this.m_bitsPerPixel;
 
-            // uColorResFlags: bits 0-15 hold the palette flags, bits 16 and up the dither flags
+            // uColorResFlags: bits 0-7 hold the palette flags, bits 16 and up the dither flags
             colorResDlgParm.uColorResFlags = (ushort)this.m_colorResPalette | ((ushort)this.m_colorResDither << 16);
             // Always starts as zero; a non-zero value after the call is taken as a returned custom
             // palette.
@@ -282,8 +282,8 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             {
                 this.m_bitsPerPixel = colorResDlgParm.nBitsPerPixel;
                 // Reverses the packing above. For example, palette 2 and dither 1 are sent as
-                // 0x00010002; masking with 0xFFFF gives 2 and shifting right by 16 gives 1.
-                int palGet = (int)(colorResDlgParm.uColorResFlags & 0xFFFF);
+                // 0x00010002; masking with 0xFF gives 2 and shifting right by 16 gives 1.
+                int palGet = (int)(colorResDlgParm.uColorResFlags & 0xFF);
                 int ditGet = (int)(colorResDlgParm.uColorResFlags >> 16);
                 this.m_colorResPalette = (RALNEZO.Drawing.Imaging.ImageProcessing.ImageProcessing.ColorResPaletteConstants)palGet;
                 this.m_colorResDither = (RALNEZO.Drawing.Imaging.ImageProcessing.ImageProcessing.ColorResDitherConstants)ditGet;
