@@ -14,7 +14,7 @@ using System.Text;
 
 namespace RALNEZO.Wrapper
 {
-	public static class Ltdlg
+	public static partial class Ltdlg
 	{
 		public delegate void COMMDLGHELPCB(int uDlgFrom, int nCtlID, IntPtr pUserData);
 
