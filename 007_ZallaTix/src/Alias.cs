@@ -668,12 +668,16 @@ namespace ZallaTix
         Cancel = 2
 	}
 
+	// LineStyle and PlanButtons stand twice: the copies in BXPlanWidget.cs are built (their values are
+	// the ones the widget, their only user, is written for), these stay out of the build.
+#if ALIAS_DUPLICATES
 	public enum LineStyle {
 		Dashed = 0,
 		Dotted = 1,
 		Thin = 2,
 		Thick = 3
 	}
+#endif
 
 	public enum ParentQuery {
 		LayerExists = 0,
@@ -681,6 +685,7 @@ namespace ZallaTix
 		InformWindow = 2
 	}
 
+#if ALIAS_DUPLICATES
 	public enum PlanButtons {
 		View = 0,
 		Annotations = 1,
@@ -690,6 +695,8 @@ namespace ZallaTix
 		Export = 5,
 		None = 6
 	}
+
+#endif
 
 	public enum SaveState {
 		Success = 0,

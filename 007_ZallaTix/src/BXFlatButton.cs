@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace ZallaTix
 {
-	enum ButtonStates : int{Off = 0, Over = 1, On = 2}
+	public enum ButtonStates : int{Off = 0, Over = 1, On = 2, Hit = 3}
 	public class BXFlatButton : System.Windows.Forms.UserControl
 	{
 		private ButtonStates buttonState;

@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using ZallaTix;
-using RALNEZO.Annotations;
-using DrawingUnits = RALNEZO.Annotations.Length;
 
 namespace ZallaTix
 {
