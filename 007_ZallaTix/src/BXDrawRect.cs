@@ -495,8 +495,26 @@ namespace ZallaTix
 			ForeColor = cd.Color;
 		}
 
+		/// <summary>
+		/// A left press on the move grip (the top-left 15×15 corner) starts a drag, one on the resize
+		/// grip (the bottom-right 5×5 corner) starts a resize; OnMouseMove follows, OnMouseUp ends.
+		/// </summary>
 		private void BXDrawRect_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
+			if (e.Button != MouseButtons.Left)
+				return;
+			if (e.X < 15 && e.Y < 15)
+			{
+				Dragging = true;
+				origin = new Point(e.X, e.Y);
+				Cursor = Cursors.SizeAll;
+			}
+			else if (e.X >= Width - 5 && e.Y >= Height - 5)
+			{
+				Resizing = true;
+				pointLast = new Point(e.X, e.Y);
+				Cursor = Cursors.SizeNWSE;
+			}
 		}
 
 		private void BXDrawRect_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)

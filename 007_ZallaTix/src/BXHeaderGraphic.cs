@@ -148,8 +148,6 @@ namespace ZallaTix
                     SizeF size = e.Graphics.MeasureString(displaytext, this.Font);
                     x = 2;
                     y = (int)((this.Height / 2.0) - (size.Height / 2.0));
-                    //draw text
-                    e.Graphics.DrawString(displaytext, this.Font, new SolidBrush(this.ForeColor), x, y);
                 }
 
                 e.Graphics.DrawString(displaytext, this.Font, new SolidBrush(this.ForeColor), x, y);

@@ -49,7 +49,7 @@ namespace ZallaTix
 		//
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData) 
 		{
-            // Key-up and other messages skip the notices but still count as handled below.
+            // Key-up and other messages skip the notices.
             if(msg.Msg == WM_KEYDOWN || msg.Msg == WM_SYSKEYDOWN)
 			{
 				switch(keyData)
@@ -71,9 +71,8 @@ namespace ZallaTix
 				        break;		
 				}
 			}
-			// Returning true without calling the base means Tab focus moves, menu shortcuts and
-			// accelerators never run on this form.
-			return true;
+			// The base still runs Tab focus moves, menu shortcuts and accelerators.
+			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
 		//

@@ -46,6 +46,15 @@ namespace ZallaTix
 			base.Dispose( disposing );
 		}
 
+		// The bar fills the share of the width that the current value is of Max.
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			e.Graphics.FillRectangle(Brushes.White, 0, 0, Width, Height);
+			if (max > 0)
+				e.Graphics.FillRectangle(SystemBrushes.Highlight, 1, 1, (int)((long)(Width - 2) * displayValue / max), Height - 2);
+			e.Graphics.DrawRectangle(new Pen(ForeColor), 0, 0, Width - 1, Height - 1);
+		}
+
 		protected override void OnSizeChanged(EventArgs e)
 		{
 			this.Refresh();

@@ -896,16 +896,16 @@ namespace ZallaTix
 		}
 		#endregion
 		/// <summary>
-		/// Returns the bits per pixel used both for ColorRes and for lib.Save. Mono TIFF returns 0,
-		/// and because SaveFiles converts only when the value is above 1, files exported as mono
-		/// TIFF keep their loaded bits per pixel.
+		/// Returns the bits per pixel used both for ColorRes and for lib.Save. Mono TIFF returns 1,
+		/// and because SaveFiles converts only when the value is above 1, the save itself makes
+		/// the one-bit image.
 		/// </summary>
 		private int GetRes()
 		{
 			int ret = 0;
 			if ( this.outTif.Checked )
 			{
-				ret = 0;
+				ret = 1;
 			}
 			else if ( this.outTifColor.Checked )
 			{
@@ -913,7 +913,7 @@ namespace ZallaTix
 			}
 			else if ( this.outBmp.Checked )
 			{
-				ret = 16;
+				ret = 24;
 			}
 			else if ( this.outJpgColor.Checked )
 			{
@@ -1059,6 +1059,7 @@ namespace ZallaTix
 			}
 
 			this.SaveFiles();
+			this.DialogResult = DialogResult.OK;
 			this.Close();
 		}
 

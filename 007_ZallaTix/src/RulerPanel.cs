@@ -348,7 +348,7 @@ namespace ZallaTix {
 					int Num = this.MinorTics;
 			
 					// Graph Width is Rect Height since we are rotating horizontal
-					float MajorWidth = wOff / Total;
+					float MajorWidth = (float)wOff / Total;
 					float MinorWidth = (float)MajorWidth / (float)Num;
 
 					LinearGradientBrush linearGradientBrush;
@@ -412,7 +412,7 @@ namespace ZallaTix {
 					int Num = this.MinorTics;
 
 					// Graph Width is Rect Height since we are rotating horizontal
-					float MajorWidth = hOff / Total;
+					float MajorWidth = (float)hOff / Total;
 					float MinorWidth = (float)MajorWidth / (float)Num;
 
 					LinearGradientBrush linearGradientBrush;
