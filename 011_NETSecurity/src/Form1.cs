@@ -200,7 +200,7 @@ namespace NETSecurity
 				// we can have several URLs, so do this for each URL to make sure we get them all
 				for(i=0;i<myURL.Length;i++)
 				{ 
-					foreach (CodeGroup cg in machinePolicyLevel.RootCodeGroup.Children) 
+					foreach (CodeGroup cg in new ArrayList(machinePolicyLevel.RootCodeGroup.Children)) 
 					{
 						if(cg.MembershipCondition.ToString() == ("Url - http://"+myURL[i].ToString() + "/*"))
 						{
