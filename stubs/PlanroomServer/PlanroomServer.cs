@@ -14,6 +14,7 @@ namespace PlanroomServer
 	{
 		private readonly TcpListener listener;
 		private readonly string listFile;
+		private int port;
 
 		public PlanroomServer(string listFile, int port)
 		{
@@ -24,12 +25,13 @@ namespace PlanroomServer
 		// the port it listens on (useful when it was started on port 0)
 		public int Port
 		{
-			get { return ((IPEndPoint)listener.LocalEndpoint).Port; }
+			get { return port; }
 		}
 
 		public void Start()
 		{
 			listener.Start();
+			port = ((IPEndPoint)listener.LocalEndpoint).Port;
 			Thread t = new Thread(Serve);
 			t.IsBackground = true;
 			t.Start();
