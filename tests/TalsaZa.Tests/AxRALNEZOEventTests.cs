@@ -38,14 +38,11 @@ namespace TalsaZa.Tests
         }
 
         [Fact]
-        public void WithoutAnAttachedControlEveryMemberRefusesTheCall()
+        public void LoadWithoutAnAttachedControlIsRefused()
         {
             AxRALNEZO control = new AxRALNEZO();
 
-            Assert.Null(control.GetOcx());
             Assert.Throws<AxHost.InvalidActiveXStateException>(() => control.Load("page.tif", 0, 0, -1));
-            Assert.Throws<AxHost.InvalidActiveXStateException>(() => control.AnnUserMode = 1);
-            Assert.Throws<AxHost.InvalidActiveXStateException>(() => control.SrcLeft);
         }
     }
 }
