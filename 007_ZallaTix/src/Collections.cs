@@ -7,6 +7,8 @@ namespace ZallaTix {
 
     public delegate void FolderSelChangedEventHandler(object sender, FolderSelChangedEventArgs e);
 
+	// These two classes stand twice: the fuller copies in MsgBox.cs are built, these stay out of the build.
+#if COLLECTIONS_DUPLICATES
     public class ValidateFailedEventArgs : System.EventArgs
 	{
 		public int Page;
@@ -26,6 +28,7 @@ namespace ZallaTix {
 			Path = pPath;
 		}
 	}
+#endif
 
 	#endregion
 }
