@@ -101,9 +101,7 @@ namespace ZallaTix
 		
 		public BXPlanWidget()
 		{
-			// Icon, check box and title columns; the buttons follow the title (col4, set on resize).
-			col1 = 4;
-			col2 = 24;
+			// The title starts right of the check box; the buttons follow it (col4, set on resize).
 			col3 = 44;
 			InitializeComponent();
 		}
@@ -118,36 +116,18 @@ namespace ZallaTix
 			buttons[6] = new Rectangle(col3, 0, col4 - col3, this.Height);
 		}
 
+		// The title, on two lines (BreakString) where it is wider than its column, and the buttons.
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			Graphics g = e.Graphics;
-			if( isSelected )
-			{
-				g.FillRectangle(new SolidBrush(hiliteColor), 0, 0, this.Width - 1, this.Height - 1);
-				g.DrawRectangle(new Pen(hiliteBorderColor), 0, 0, this.Width - 1, this.Height - 1);
-			}
 			string title = planTitle == null ? "" : planTitle;
 			sizeofText = g.MeasureString(title, this.Font);
-			isMultiLine = sizeofText.Width > (col4 - col3);
-			string[] lines = isMultiLine ? BreakString(g, title) : new string[] { title, "" };
+			string[] lines = sizeofText.Width > (col4 - col3) ? BreakString(g, title) : new string[] { title, "" };
 			Brush text = new SolidBrush(this.ForeColor);
 			g.DrawString(lines[0], this.Font, text, col3, 4);
 			g.DrawString(lines[1].Trim(), this.Font, text, col3, 4 + this.Font.Height);
-			for( int i = 0; i < 6 && buttons != null; i++ )
-			{
-				// The markup button shows only when the plan has an annotation file.
-				if( i == 2 && !hasAnnotations )
-					continue;
-				if( i < planIcons.Images.Count )
-					g.DrawImage(planIcons.Images[i], buttons[i]);
-			}
-			if( seperatorLineStyle != LineStyle.NoLine )
-			{
-				Pen line = new Pen(this.ForeColor);
-				if( seperatorLineStyle == LineStyle.DotLine )
-					line.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
-				g.DrawLine(line, 0, this.Height - 1, this.Width, this.Height - 1);
-			}
+			for( int i = 0; i < 6; i++ )
+				g.DrawImage(planIcons.Images[i], buttons[i]);
 		}
 
 		protected override void Dispose(bool disposing )
