@@ -4,7 +4,7 @@
  * toolbar and drop-downs) and lists their events, plus BatchExportChooser's size estimates for the
  * file given on the command line. The chooser holds the ActiveX control, which Mono can't show, so
  * its estimates are read from the dialog without showing it.
- * Start: mono ZallaTixExample.exe [image file]   (add --estimate to print the estimates and exit)
+ * Start: mono ZallaTixExample.exe [image file]
  */
 using System;
 using System.Drawing;
@@ -14,14 +14,14 @@ using ZallaTix;
 
 namespace ZallaTixExample
 {
-	class ExampleForm : BXMainFormBase
+	class ExampleForm : Form
 	{
 		private ListBox log = new ListBox();
 
 		public ExampleForm(string sampleFile)
 		{
 			Text = "ZallaTix example";
-			ClientSize = new Size(960, 640);
+			ClientSize = new Size(784, 640);
 			log.Dock = DockStyle.Bottom;
 			log.Height = 130;
 
@@ -35,19 +35,12 @@ namespace ZallaTixExample
 			fonts.Location = new Point(224, 40);
 			colors.SelectedIndexChanged += (s, e) => Log("Colour: " + colors.SelectedItem);
 			fonts.SelectedIndexChanged += (s, e) => Log("Font: " + fonts.SelectedItem);
-			BXFlatButton flat = new BXFlatButton();
-			flat.Text = "Flat button";
-			flat.SetBounds(440, 38, 100, 28);
-			flat.Click += (s, e) => Log("Flat button clicked");
-			BX3StateButton three = new BX3StateButton();
-			three.SetBounds(548, 36, 56, 32);
-			three.Click += (s, e) => Log("Three-state button clicked");
 
 			// The planroom: an accordion of planrooms with their projects; a project lists its plans.
 			BXProjectControlPanel planroom = new BXProjectControlPanel();
 			planroom.SetBounds(8, 76, 200, 420);
 			Panel plans = new Panel();
-			plans.SetBounds(216, 104, 560, 150);
+			plans.SetBounds(216, 76, 560, 178);
 			plans.AutoScroll = true;
 			foreach (string room in new string[] { "Downtown Library", "Harbor Bridge" })
 			{
@@ -65,9 +58,6 @@ namespace ZallaTixExample
 				panel.ProjectChosen += (s, e) => { Log("Project chosen: " + ((Control)s).Text); ShowPlans(plans, ((Control)s).Text); };
 				planroom.Controls.Add(panel);
 			}
-			BXHeaderGraphic header = new BXHeaderGraphic();
-			header.SetBounds(216, 76, 560, 24);
-			header.DisplayText = "Plans of the chosen project";
 
 			// A ruler over a picture box holding a drawn rectangle.
 			RulerPanel ruler = new RulerPanel();
@@ -81,13 +71,8 @@ namespace ZallaTixExample
 			picture.Controls.Add(rect);
 			rect.Reconstruct(40, 30, 160.0 * 90 / (picture.DisplayRectangle.Width * picture.DisplayRectangle.Height), 160.0 / picture.DisplayRectangle.Width);
 			rect.MouseUp += (s, e) => Log("Rectangle at " + rect.RelativePostion + ", size " + rect.Size);
-			PrintDrawPanel lines = new PrintDrawPanel();
-			lines.SetBounds(784, 76, 168, 120);
-			lines.ForeColor = Color.DarkRed;
 
-			Controls.AddRange(new Control[] { planroom, plans, header, ruler, picture, colors, fonts, flat, three, lines, toolbar, log });
-			lines.AddLine(new Point(0, 0), new Point(160, 110));
-			lines.AddLine(new Point(0, 110), new Point(160, 0));
+			Controls.AddRange(new Control[] { planroom, plans, ruler, picture, colors, fonts, toolbar, log });
 			ShowPlans(plans, "Downtown Library - phase 1");
 			if (sampleFile != null)
 				Log(Estimate(sampleFile));
@@ -100,10 +85,7 @@ namespace ZallaTixExample
 			{
 				BXPlanWidget plan = new BXPlanWidget();
 				plan.PlanPath = Path.Combine(Path.GetTempPath(), "A-10" + i + ".tif");
-				plan.PlanTitle = project + ": sheet A-10" + i + " floor plan, level " + i + " with the structural grid and details";
-				plan.HiliteColor = Color.LightYellow;
-				plan.HiliteBorderColor = Color.Orange;
-				plan.SeperatorLineStyle = LineStyle.DotLine;
+				plan.PlanTitle = project + ": sheet A-10" + i + ", level " + i;
 				plan.Dock = DockStyle.Top;
 				plan.ProjectChosen += (s, e, what) => Log("Plan widget: " + what);
 				plans.Controls.Add(plan);
@@ -118,7 +100,7 @@ namespace ZallaTixExample
 		}
 
 		/// <summary>BatchExportChooser's size estimates for a file, read from the dialog's labels.</summary>
-		public static string Estimate(string file)
+		private static string Estimate(string file)
 		{
 			// The chooser's folder tree starts at the desktop folder.
 			Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
@@ -135,11 +117,6 @@ namespace ZallaTixExample
 		[STAThread]
 		static void Main(string[] args)
 		{
-			if (args.Length == 2 && args[1] == "--estimate")
-			{
-				Console.WriteLine(Estimate(args[0]));
-				return;
-			}
 			Application.Run(new ExampleForm(args.Length > 0 ? args[0] : null));
 		}
 	}
