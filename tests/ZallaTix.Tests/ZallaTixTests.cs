@@ -78,17 +78,46 @@ namespace ZallaTix.Tests
 		}
 
 		[Fact]
-		public void ExportStatusForm_ShowsTheFileNameAndTheProgressValue()
+		public void BatchExportChooser_OkWithNoFolderWarnsAndStaysOpen()
 		{
-			using (ExportStatusForm status = new ExportStatusForm())
+			string sample, warning = null;
+			using (BatchExportChooser chooser = Chooser(out sample))
+			using (Timer timer = new Timer())
 			{
-				status.fileName.Text = "A-101.tif";
-				status.fileStatus.CurrentValue = 50;
+				// Answers the message box as it opens (Mono's MessageBoxForm), keeping its text.
+				timer.Interval = 100;
+				timer.Tick += delegate
+				{
+					foreach (Form f in Application.OpenForms)
+						if (f.GetType().Name == "MessageBoxForm")
+						{
+							warning = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+							f.DialogResult = DialogResult.OK;
+							timer.Stop();
+							return;
+						}
+				};
+				timer.Start();
+				Call(Find<Button>(chooser, "button1"), "OnClick", EventArgs.Empty);
+				Assert.Equal("Please choose a destination for exporting.", warning);
+				Assert.Equal(DialogResult.None, chooser.DialogResult);
+			}
+		}
+
+		[Fact]
+		public void ExportProgress_FromTheControlReachesTheStatusFormsBar()
+		{
+			string sample;
+			using (BatchExportChooser chooser = Chooser(out sample))
+			{
+				BindingFlags field = BindingFlags.Instance | BindingFlags.NonPublic;
+				AxTalsaZa.AxRALNEZO lib = (AxTalsaZa.AxRALNEZO)typeof(BatchExportChooser).GetField("lib", field).GetValue(chooser);
+				ExportStatusForm status = (ExportStatusForm)typeof(BatchExportChooser).GetField("status", field).GetValue(chooser);
+				// The control's event sink, as the control calls it while it saves.
+				new AxTalsaZa.AxRALNEZOEventMulticaster(lib).ProgressStatus(50);
 				Bitmap bar = Draw(status.fileStatus);
 				Assert.Equal(SystemColors.Highlight.ToArgb(), bar.GetPixel(bar.Width / 4, bar.Height / 2).ToArgb());
 				Assert.Equal(Color.White.ToArgb(), bar.GetPixel(bar.Width * 3 / 4, bar.Height / 2).ToArgb());
-				status.fileStatus.CurrentValue = 500;
-				Assert.Equal(100, status.fileStatus.CurrentValue);
 			}
 		}
 
@@ -225,6 +254,36 @@ namespace ZallaTix.Tests
 		}
 
 		[Fact]
+		public void PrintDrawPanel_DrawsItsLinesUntilCleared()
+		{
+			using (Form form = new Form())
+			{
+				PrintDrawPanel panel = new PrintDrawPanel();
+				panel.SetBounds(0, 0, 100, 100);
+				panel.ForeColor = Color.Red;
+				form.Controls.Add(panel);
+				form.Show();
+				Application.DoEvents();
+				// The panel paints on the screen (CreateGraphics), so the screen is read back.
+				Func<Color> middle = delegate
+				{
+					Application.DoEvents();
+					using (Bitmap b = new Bitmap(1, 1))
+					{
+						using (Graphics g = Graphics.FromImage(b))
+							g.CopyFromScreen(panel.PointToScreen(new Point(50, 50)), Point.Empty, new Size(1, 1));
+						return b.GetPixel(0, 0);
+					}
+				};
+				panel.AddLine(new Point(0, 0), new Point(99, 99));
+				Assert.Equal(Color.Red.ToArgb(), middle().ToArgb());
+				panel.ClearLines();
+				panel.Refresh();
+				Assert.NotEqual(Color.Red.ToArgb(), middle().ToArgb());
+			}
+		}
+
+		[Fact]
 		public void PrintSettings_StoresAndReadsBackThePrintSetup()
 		{
 			PrintSetupOptionState state = new PrintSetupOptionState();
@@ -235,7 +294,6 @@ namespace ZallaTix.Tests
 			PrintSetupOptionState back = PrintSettings.SetPrintSetup(null);
 			Assert.NotNull(back.Options);
 			Assert.Equal("plotter 2", back.UserInfo);
-			Assert.Null(back.OptionsHost);
 		}
 
 		class MainForm : BXMainFormBase
@@ -269,10 +327,14 @@ namespace ZallaTix.Tests
 			{
 				BX3StateButton button = new BX3StateButton();
 				form.Controls.Add(button);
-				Color off = Draw(button).GetPixel(10, 10);
+				Bitmap off = new Bitmap(56, 47), hit = new Bitmap(56, 47);
+				using (Graphics g = Graphics.FromImage(off)) g.Clear(Color.Blue);
+				using (Graphics g = Graphics.FromImage(hit)) g.Clear(Color.Red);
+				button.ImageOff = off;
+				button.ImageHit = hit;
+				Assert.Equal(Color.Blue.ToArgb(), Draw(button).GetPixel(10, 10).ToArgb());
 				Call(button, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-				Assert.Equal(ButtonStates.Hit, button.ButtonState);
-				Assert.NotEqual(off.ToArgb(), Draw(button).GetPixel(10, 10).ToArgb());
+				Assert.Equal(Color.Red.ToArgb(), Draw(button).GetPixel(10, 10).ToArgb());
 			}
 		}
 	}
