@@ -2,7 +2,7 @@
 // image-processing library calls. A plain stand-in for the filters and effects: each accepts the
 // call, reports its progress through the status callback and leaves the pixels alone. What a
 // caller reads back is computed from the bitmap: colour count, histogram, auto-trim rectangle
-// (and auto-trim itself), deskew angle (0: the stand-in finds no skew), lookup tables, line
+// (and auto-trim itself), deskew angle (the picture is turned by it), lookup tables, line
 // profile. Inversion, grey scale with factors and channel swaps are done for real.
 using System;
 using System.Collections.Generic;
@@ -124,7 +124,7 @@ namespace RALNEZO.Wrapper
 			return Pixels.Create(ref mask, source.Width, source.Height, 8, 0, Pixels.GrayPalette(256), source.ViewPerspective);
 		}
 
-		/// <summary>Adds (or averages) every bitmap of a list into its first one.</summary>
+		/// <summary>Plain stand-in: checks the list holds a bitmap.</summary>
 		public static int L_AddBitmaps(IntPtr hList, int flags)
 		{
 			int count = 0;
@@ -260,12 +260,14 @@ namespace RALNEZO.Wrapper
 		{
 			if (bitmap.pData == 0)
 				return (int) Codes.NoBitmap;
-			if (histogram == IntPtr.Zero || count < 256 || channel < 0 || channel > 3)
+			// a grey bitmap counts its own levels, a coloured one 256 levels of a channel
+			bool gray = Pixels.IsGray(ref bitmap);
+			int levels = gray ? 1 << (bitmap.HighBit - bitmap.LowBit + 1) : 256;
+			if (histogram == IntPtr.Zero || count < levels || channel < 0 || channel > 3)
 				return (int) Codes.InvParameter;
 			int* h = (int*) histogram;
 			for (int i = 0; i < count; i++)
 				h[i] = 0;
-			bool gray = bitmap.BitsPerPixel == 12 || (bitmap.BitsPerPixel == 16 && bitmap.Order == Pixels.OrderGray);
 			for (int r = 0; r < bitmap.Height; r++)
 				for (int c = 0; c < bitmap.Width; c++)
 				{
@@ -326,12 +328,52 @@ namespace RALNEZO.Wrapper
 			return Ltkrn.Status(100);
 		}
 
-		/// <summary>The stand-in finds no skew: the angle is 0 and the pixels stay.</summary>
+		/// <summary>The skew of the dark pixels' rows (within ten degrees, in quarter degrees): the angle
+		/// (hundredths of a degree, clockwise) that lines them up best, by which the picture is then turned.</summary>
 		public static int L_DeskewBitmap2(ref Ltkrn.BITMAPHANDLE bitmap, ref int angle, int fillColor)
 		{
 			if (bitmap.pData == 0)
 				return (int) Codes.NoBitmap;
-			angle = 0;
+			List<int> dark = new List<int>();
+			for (int r = 0; r < bitmap.Height; r++)
+				for (int c = 0; c < bitmap.Width; c++)
+					if (ChannelValue(Pixels.GetArgb(ref bitmap, c, r), 0) < 128)
+					{
+						dark.Add(c);
+						dark.Add(r);
+					}
+			int best = 0;
+			long bestScore = -1;
+			// 0, 25, -25, 50, -50 ...: on a tie the smaller turn wins
+			for (int step = 0; step <= 80; step++)
+			{
+				int candidate = (step + 1) / 2 * 25 * (step % 2 == 0 ? -1 : 1);
+				double radians = candidate / 100.0 * Math.PI / 180.0;
+				double sin = Math.Sin(radians), cos = Math.Cos(radians);
+				// the rows the dark pixels fall on once turned: the more they crowd, the straighter
+				Dictionary<int, int> rows = new Dictionary<int, int>();
+				for (int i = 0; i < dark.Count; i += 2)
+				{
+					int row = (int) Math.Round(dark[i] * sin + dark[i + 1] * cos), n;
+					rows.TryGetValue(row, out n);
+					rows[row] = n + 1;
+				}
+				long score = 0;
+				foreach (int n in rows.Values)
+					score += (long) n * n;
+				if (score > bestScore)
+				{
+					bestScore = score;
+					best = candidate;
+				}
+			}
+			if (best != 0)
+			{
+				int ret = Ltkrn.L_RotateBitmap(ref bitmap, best, 0, fillColor);
+				if (ret != 1)
+					return ret;
+			}
+			angle = best;
 			return Ltkrn.Status(100);
 		}
 
