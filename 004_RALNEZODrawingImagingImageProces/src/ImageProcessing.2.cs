@@ -439,8 +439,7 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
                     if (result != RALNEZO.Wrapper.Ltkrn.SUCCESS)
                         throw new RALNEZO.Exception((RALNEZO.Exception.CodeConstants)result);
 
-                    DefaultEnd(image, RALNEZO.Drawing.ImageChangeEventArgs.ChangeFlagsConstants.BitsChanged
-                        | RALNEZO.Drawing.ImageChangeEventArgs.ChangeFlagsConstants.AttributesChanged);
+                    DefaultEnd(image, RALNEZO.Drawing.ImageChangeEventArgs.ChangeFlagsConstants.NoChanges);
                     return data;
                 }
                 catch (System.Exception ex)
