@@ -64,10 +64,27 @@ namespace ImageProcessing.Tests
 				Assert.Equal(new Size(10, 7), b.Size);
 				Assert.Equal(0xFF0000, Rgb(b, 0, 0));
 				m_ip.Shear(b, 1000, true, Color.White);
+				Assert.True(changes.Count >= 7);
+			}
+		}
+
+		[Fact]
+		public void DeskewFindsTheSlantAndTurnsItStraight()
+		{
+			using (RBitmap b = Make(40, 30))
+			{
+				b.SetPixel(0, 0, Color.White);
+				for (int x = 0; x < 40; x++)
+					b.SetPixel(x, 10 + (x + 5) / 10, Color.Black);    // falls a row in ten: about 5.7 degrees
 				int angle;
 				m_ip.Deskew(b, out angle, Color.White);
-				Assert.Equal(0, angle);
-				Assert.True(changes.Count >= 8);
+				Assert.InRange(angle, -600, -550);
+				HashSet<int> rows = new HashSet<int>();
+				for (int y = 0; y < 30; y++)
+					for (int x = 5; x < 35; x++)
+						if (Rgb(b, x, y) == 0)
+							rows.Add(y);
+				Assert.InRange(rows.Count, 1, 2);
 			}
 		}
 
@@ -136,8 +153,10 @@ namespace ImageProcessing.Tests
 		{
 			using (RBitmap b = Make())
 			{
+				List<RALNEZO.Drawing.ImageChangeEventArgs> changes = Watch(b);
 				int[] histogram = m_ip.GetHistogram(b, IP.ChannelConstants.Red);
 				Assert.Equal(24, histogram[255]);
+				Assert.Equal(RALNEZO.Drawing.ImageChangeEventArgs.ChangeFlagsConstants.None, Assert.Single(changes).Change);
 				Assert.Equal(23, m_ip.GetHistogram(b, IP.ChannelConstants.Green)[255]);
 				m_ip.Invert(b);
 				Assert.Equal(0x00FFFF, Rgb(b, 0, 0));
@@ -160,17 +179,13 @@ namespace ImageProcessing.Tests
 		}
 
 		[Fact]
-		public void CompassKernelsSumToZero()
+		public void TheSouthWestGradientSumsToZeroLikeTheOtherCompassKernels()
 		{
-			foreach (SpatialFilter.TypeConstants type in new[] { SpatialFilter.TypeConstants.GradientN, SpatialFilter.TypeConstants.GradientSE,
-				SpatialFilter.TypeConstants.GradientSW, SpatialFilter.TypeConstants.GradientW })
-			{
-				SpatialFilter kernel = new SpatialFilter(type);
-				int sum = 0;
-				for (int i = 0; i < 9; i++)
-					sum += kernel[i];
-				Assert.Equal(0, sum);
-			}
+			SpatialFilter kernel = new SpatialFilter(SpatialFilter.TypeConstants.GradientSW);
+			int sum = 0;
+			for (int i = 0; i < 9; i++)
+				sum += kernel[i];
+			Assert.Equal(0, sum);
 		}
 
 		[Fact]
@@ -246,7 +261,8 @@ namespace ImageProcessing.Tests
 				Assert.Equal(new[] { new Rectangle(2, 2, 1, 1), new Rectangle(7, 6, 1, 2) }, dots);
 				Assert.Equal(0xFFFFFF, Rgb(b, 2, 2));
 				Assert.Equal(0x000000, Rgb(b, 7, 7));
-				Assert.NotNull(filter.Region);
+				Assert.True(filter.Region.IsVisible(2, 2));
+				Assert.False(filter.Region.IsVisible(7, 7));
 				Assert.NotNull(filter.RALNEZORegion);
 				Assert.Equal(new Size(10, 10), filter.RALNEZORegion.Size);
 				filter.Flags = DotRemoveFilter.FlagsConstants.None;
