@@ -50,7 +50,7 @@ namespace RALNEZO.Drawing
 			return result;
 		}
 
-		// Locks the image's pixels and describes them to the engine without copying them; the
+		// Locks the image's pixels and describes them to the engine; the
 		// palette of an indexed image becomes a palette handle that the caller deletes.
 		private static void PrepareSystemImage(System.Drawing.Image image, ref IntPtr hPalette,
 			ref System.Drawing.Imaging.BitmapData imageData, ref Ltkrn.BITMAPHANDLE bitmapHandle)
@@ -66,14 +66,31 @@ namespace RALNEZO.Drawing
 				rgb[i].rgbGreen = image.Palette.Entries[i].G;
 				rgb[i].rgbBlue = image.Palette.Entries[i].B;
 			}
-			imageData = bitmap.LockBits(new Rectangle(0, 0, bitmap.Width, bitmap.Height),
-				System.Drawing.Imaging.ImageLockMode.ReadWrite, bitmap.PixelFormat);
+			// the engine keeps addresses in 31 bits: the pixels are locked into a block of its own
+			// memory, which goes back into the image and is freed when it is unlinked
+			int stride = Ltkrn.RoundedBytesPerLine(bitmap.Width, bitsPerPixel);
+			int block = Win32.Alloc(stride * bitmap.Height);
+			if (block == 0)
+			{
+				throw new Exception(Exception.CodeConstants.NoMemory);
+			}
+			System.Drawing.Imaging.BitmapData data = new System.Drawing.Imaging.BitmapData();
+			data.Width = bitmap.Width;
+			data.Height = bitmap.Height;
+			data.Stride = stride;
+			data.PixelFormat = bitmap.PixelFormat;
+			data.Scan0 = new IntPtr(block);
+			imageData = bitmap.LockBits(new Rectangle(0, 0, bitmap.Width, bitmap.Height), System.Drawing.Imaging.ImageLockMode.ReadWrite |
+				System.Drawing.Imaging.ImageLockMode.UserInputBuffer, bitmap.PixelFormat, data);
 			// GDI+ keeps colour pixels as B, G, R(, A), rows from the top
 			int retValue = Ltkrn.L_CreateBitmap(ref bitmapHandle, 2, bitmap.Width, bitmap.Height, bitsPerPixel,
 				(int) Imaging.ByteOrder.Bgr, ref rgb[0], (int) Drawing2D.ViewPerspective.TopLeft,
 				imageData.Scan0, imageData.Stride * bitmap.Height);
 			if (retValue != (int) Wrapper.Ltwrpr2.CodeConstants.SUCCESS)
 			{
+				bitmap.UnlockBits(imageData);
+				imageData = null;
+				Win32.Free(block);
 				throw new Exception((Exception.CodeConstants) retValue);
 			}
 		}

@@ -2448,6 +2448,7 @@ namespace RALNEZO.Drawing
 			if (m_linkBitmapData != null)
 			{
 				((System.Drawing.Bitmap) image).UnlockBits(m_linkBitmapData);
+				Win32.Free(m_linkBitmapData.Scan0.ToInt32());
 			}
 
 			if (m_linkPalette != IntPtr.Zero)

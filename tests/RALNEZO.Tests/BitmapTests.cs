@@ -241,17 +241,23 @@ namespace RALNEZO.Tests
 		}
 
 		[Fact]
-		public void CloneOfALinkedImageIsItsOwn()
+		public void LinkedImageGetsTheChangesAndItsCloneIsItsOwn()
 		{
 			using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(3, 2, System.Drawing.Imaging.PixelFormat.Format24bppRgb))
 			{
 				image.SetPixel(1, 1, Color.Red);
 				RBitmap linked = (RBitmap) RImage.Link(image);
 				Assert.True(linked.Linked);
-				RBitmap clone = new RBitmap(linked);
-				Assert.False(clone.Linked);
-				AssertColor(Color.Red, clone.GetPixel(1, 1));
-				clone.Dispose();
+				using (RBitmap clone = new RBitmap(linked))
+				{
+					Assert.False(clone.Linked);
+					AssertColor(Color.Red, clone.GetPixel(1, 1));
+				}
+				linked.SetPixel(0, 0, Color.Blue);
+				linked.Unlink(image);
+				linked.Dispose();
+				AssertColor(Color.Blue, image.GetPixel(0, 0));
+				AssertColor(Color.Red, image.GetPixel(1, 1));
 			}
 		}
 
