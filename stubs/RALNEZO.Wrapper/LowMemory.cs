@@ -116,15 +116,6 @@ namespace RALNEZO.Wrapper
 				return s_used.ContainsKey(address);
 		}
 
-		public static int SizeOf(int address)
-		{
-			lock (s_lock)
-			{
-				long length;
-				return s_used.TryGetValue(address, out length) ? (int)length : 0;
-			}
-		}
-
 		public static unsafe void Zero(int address, int length)
 		{
 			byte* p = (byte*)address;

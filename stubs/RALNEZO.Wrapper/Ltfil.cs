@@ -17,19 +17,7 @@ namespace RALNEZO.Wrapper
 		public struct FILEINFO
 		{
 			public int Format;
-			public int Width;
-			public int Height;
-			public int BitsPerPixel;
-			public int BytesPerLine;
 			public int SizeDisk;
-			public int SizeMem;
-			public int XResolution;
-			public int YResolution;
-			public int TotalPages;
-			public int PageNumber;
-			public int Order;
-			public int ViewPerspective;
-			public int Flags;
 
 			public FILEINFO(int dummy)
 			{
@@ -125,23 +113,6 @@ namespace RALNEZO.Wrapper
 			}
 		}
 
-		private static void Fill(ref FILEINFO info, System.Drawing.Image image, int format, int sizeDisk, int pages)
-		{
-			info.Format = format;
-			info.Width = image.Width;
-			info.Height = image.Height;
-			info.BitsPerPixel = System.Drawing.Image.GetPixelFormatSize(image.PixelFormat);
-			if (format == FormatJpeg && info.BitsPerPixel == 32)
-				info.BitsPerPixel = 24;
-			info.BytesPerLine = Pixels.BytesPerLine(info.Width, info.BitsPerPixel);
-			info.SizeDisk = sizeDisk;
-			info.SizeMem = info.BytesPerLine * info.Height;
-			info.XResolution = (int) Math.Round(image.HorizontalResolution);
-			info.YResolution = (int) Math.Round(image.VerticalResolution);
-			info.TotalPages = pages;
-			info.Order = info.BitsPerPixel > 8 ? Pixels.OrderBgr : Pixels.OrderRgb;
-		}
-
 		public static int L_FileInfo(string fileName, ref FILEINFO fileInfo, int flags, int pageNumber)
 		{
 			byte[] data;
@@ -153,15 +124,9 @@ namespace RALNEZO.Wrapper
 			ret = Decode(data, out image, out format);
 			if (ret != 1)
 				return ret;
-			using (image)
-			{
-				FrameDimension dimension;
-				int pages = PageCount(image, out dimension);
-				if (pageNumber > 0 && pageNumber < pages)
-					image.SelectActiveFrame(dimension, pageNumber);
-				Fill(ref fileInfo, image, format, data.Length, pages);
-				fileInfo.PageNumber = pageNumber;
-			}
+			image.Dispose();
+			fileInfo.Format = format;
+			fileInfo.SizeDisk = data.Length;
 			return 1;
 		}
 
@@ -194,7 +159,8 @@ namespace RALNEZO.Wrapper
 			{
 				FrameDimension dimension;
 				int count = PageCount(image, out dimension);
-				Fill(ref info, image, format, data.Length, count);
+				info.Format = format;
+				info.SizeDisk = data.Length;
 				for (int i = 0; i < count && ret == 1; i++)
 				{
 					if (i > 0)
@@ -296,10 +262,7 @@ namespace RALNEZO.Wrapper
 			{
 				Ltkrn.BITMAPHANDLE page = pages[i];
 				if (ret == 1 && feed.Callback != null)
-				{
-					info.PageNumber = i;
 					ret = feed.Callback(ref info, ref page, null, 1 | 2 | 4 | 8, 0, page.Height, feed.UserData);
-				}
 				// what the callback did not keep is the engine's to free
 				if ((page.Flags & Pixels.Allocated) != 0)
 					Pixels.Free(ref page);

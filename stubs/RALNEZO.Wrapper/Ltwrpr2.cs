@@ -12,7 +12,6 @@ namespace RALNEZO.Wrapper
 
 	internal enum Codes
 	{
-		Success = 1,
 		Failure = 0,
 		NoMemory = -1,
 		NoBitmap = -2,
