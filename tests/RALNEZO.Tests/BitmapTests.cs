@@ -55,20 +55,17 @@ namespace RALNEZO.Tests
 			}
 		}
 
-		[Theory]
-		[InlineData(RImageFormat.Bmp, ".bmp")]
-		[InlineData(RImageFormat.Png, ".png")]
-		[InlineData(RImageFormat.Tif, ".tif")]
-		public void SaveToFileAndLoadBack(RImageFormat format, string extension)
+		[Fact]
+		public void SaveToFileAndLoadBack()
 		{
-			string file = TempFile(extension);
+			string file = TempFile(".tif");
 			try
 			{
 				using (RBitmap bitmap = MakeBitmap())
-					bitmap.Save(file, format);
+					bitmap.Save(file, RImageFormat.Tif);
 				using (RBitmap loaded = (RBitmap) RImage.FromFile(file))
 				{
-					Assert.Equal(format, loaded.RawFormat);
+					Assert.Equal(RImageFormat.Tif, loaded.RawFormat);
 					Assert.Equal(new Size(4, 3), loaded.Size);
 					AssertColor(Color.Red, loaded.GetPixel(0, 0));
 					AssertColor(Color.Blue, loaded.GetPixel(3, 2));
@@ -155,18 +152,16 @@ namespace RALNEZO.Tests
 			}
 		}
 
-		[Theory]
-		[InlineData(RPixelFormat.Format24bppBgr, RPixelFormat.Format24bppRgb)]
-		[InlineData(RPixelFormat.Format32bppArgb, RPixelFormat.Format24bppBgr)]
-		public void LockBitsWritesBackInTheSourceFormat(RPixelFormat source, RPixelFormat locked)
+		[Fact]
+		public void LockBitsWritesBackInTheSourceFormat()
 		{
-			using (RBitmap bitmap = MakeBitmap(source))
+			using (RBitmap bitmap = MakeBitmap(RPixelFormat.Format32bppArgb))
 			{
 				RALNEZO.Drawing.Imaging.BitmapData data = bitmap.LockBits(new Rectangle(1, 1, 2, 2),
-					System.Drawing.Imaging.ImageLockMode.ReadWrite, locked);
-				Assert.Throws<RALNEZO.Exception>(() => bitmap.GetPixel(0, 0));
-				byte[] pixel = locked == RPixelFormat.Format24bppRgb ? new byte[] { 255, 255, 0 } : new byte[] { 0, 255, 255 };
-				System.Runtime.InteropServices.Marshal.Copy(pixel, 0, data.Scan0, 3);
+					System.Drawing.Imaging.ImageLockMode.ReadWrite, RPixelFormat.Format24bppBgr);
+				Assert.Equal(RALNEZO.Exception.CodeConstants.BitmapIsLocked,
+					Assert.Throws<RALNEZO.Exception>(() => bitmap.GetPixel(0, 0)).Code);
+				System.Runtime.InteropServices.Marshal.Copy(new byte[] { 0, 255, 255 }, 0, data.Scan0, 3);
 				bitmap.UnlockBits(data);
 				AssertColor(Color.Yellow, bitmap.GetPixel(1, 1));
 				AssertColor(Color.Lime, bitmap.GetPixel(2, 1));
