@@ -39,6 +39,8 @@ namespace RALNEZO.Wrapper
 					dc.Image = new System.Drawing.Bitmap(1, 1);
 					dc.Graphics = Graphics.FromImage(dc.Image);
 					s_screen = dc.Graphics.GetHdc();
+					// it stays in use for the whole process: a finalizer can't dispose of it while it is
+					GC.SuppressFinalize(dc.Graphics);
 					s_dcs[s_screen] = dc;
 				}
 				return s_screen;
