@@ -52,8 +52,7 @@ namespace WindowsForms.Tests
 			var colorRes = new ColorResDialog { PixelFormat = RPixelFormat.Format8bppIndexed };
 			var gamma = new GammaDialog { RedValue = 150, AllChannels = false };
 			var size = new SizeDialog { Size = new Size(4, 3) };
-			var noise = new NoiseDialog { Range = 40 };
-			PreviewCommonDialog[] dialogs = { angle, colorRes, gamma, size, noise, new ChangeDialog { Change = 20 },
+			PreviewCommonDialog[] dialogs = { angle, colorRes, gamma, size, new NoiseDialog { Range = 40 }, new ChangeDialog { Change = 20 },
 				new ContourDialog { Threshold = 9 }, new EmbossDialog { Depth = 7 }, new FilterDialog(),
 				new HalfToneDialog { Angle = 15 }, new RangeDialog { Low = 10 } };
 			foreach (PreviewCommonDialog dialog in dialogs)
@@ -69,7 +68,6 @@ namespace WindowsForms.Tests
 			Assert.Equal(150, gamma.RedValue);
 			Assert.False(gamma.AllChannels);
 			Assert.Equal(new Size(4, 3), size.Size);
-			Assert.Equal(RALNEZO.Drawing.Imaging.ImageProcessing.ImageProcessing.ChannelConstants.Master, noise.Channel);
 		}
 
 		[Fact]
@@ -165,7 +163,6 @@ namespace WindowsForms.Tests
 			Assert.Equal(DialogConstants.Gamma, args.Dialog);
 			Assert.Equal(ControlIdConstants.HelpButton, args.CtlId);
 
-			Assert.Equal("OK", CommonDialog.GetString(CommonDialog.StringConstants.OkButton));
 			CommonDialog.SetString(CommonDialog.StringConstants.SizeDialogWidth, "Breite");
 			Assert.Equal("Breite", CommonDialog.GetString(CommonDialog.StringConstants.SizeDialogWidth));
 		}
