@@ -70,7 +70,6 @@ namespace ZallaTixExample
 			rect.SetBounds(40, 30, 160, 90);
 			picture.Controls.Add(rect);
 			rect.Reconstruct(40, 30, 160.0 * 90 / (picture.DisplayRectangle.Width * picture.DisplayRectangle.Height), 160.0 / picture.DisplayRectangle.Width);
-			rect.MouseUp += (s, e) => Log("Rectangle at " + rect.RelativePostion + ", size " + rect.Size);
 
 			Controls.AddRange(new Control[] { planroom, plans, ruler, picture, colors, fonts, toolbar, log });
 			ShowPlans(plans, "Downtown Library - phase 1");
