@@ -35,6 +35,8 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 
 			//Create temporary handles from the HBitmaps and use those
 			//in the function
+			try
+			{
 			for (int i = 0; i < PlanesCount; i++)
 			{
 				bitmapHandles[i] = Win32.Alloc ( 156 );
@@ -45,6 +47,15 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 				IntPtr dst = new IntPtr(bitmapHandles[i]);
 				Ltkrn.FillToIntPtr (ref dst, ref tempHandle);
 			}//for
+			}
+			catch
+			{
+				for (int i = 0; i < PlanesCount; i++)
+				{
+					if ( bitmapHandles[i] != 0 ) Win32.Free ( bitmapHandles[i] );
+				}
+				throw;
+			}
 
 			int result;
 
