@@ -53,6 +53,7 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 				{
 					imageArray[i] = Image.FromRALNEZOBitmapHandle(new IntPtr(bitmapHandles[i])); 
 					Win32.Free ( bitmapHandles[i] );
+					bitmapHandles[i] = 0;
 				}
 				return imageArray ;
 			}
