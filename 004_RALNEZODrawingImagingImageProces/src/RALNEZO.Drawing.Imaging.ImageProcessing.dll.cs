@@ -185,7 +185,8 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
             DefaultStart(image);
             try
             {
-                tileHandle = Filter.GetRalnezoBitmapHandle(info.TileImage);
+                if (info.TileImage != null)
+                    tileHandle = Filter.GetRalnezoBitmapHandle(info.TileImage);
 
                 RALNEZO.Wrapper.Ltimg.ADDBORDERINFO ralnezoInfo = new RALNEZO.Wrapper.Ltimg.ADDBORDERINFO();
                 ralnezoInfo.nLeftThickness = info.LeftThickness;
@@ -196,6 +197,10 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
                 ralnezoInfo.nStyle = (int)info.Style;
                 ralnezoInfo.nEffectStyle = (int)info.Effect;
                 ralnezoInfo.pTileBitmap = (IntPtr)0;
+                if (info.TileImage != null)
+                {
+                    unsafe { ralnezoInfo.pTileBitmap = (IntPtr)(&tileHandle); }
+                }
                 ralnezoInfo.nGradientStyle = (int)info.Gradient;
                 Color c = info.GradientStart;
                 ralnezoInfo.crGradientStart = RALNEZO.Wrapper.Win32.RGB(c.R, c.G, c.B);
@@ -597,10 +602,10 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
             DefaultStart(image);
             try
             {
-                Filter.GetRalnezoBitmapHandle(info.Image);
+                bitmapHandle = Filter.GetRalnezoBitmapHandle(info.Image);
 
                 RALNEZO.Wrapper.Ltimg.ADDFRAMEINFO ralnezoInfo = new RALNEZO.Wrapper.Ltimg.ADDFRAMEINFO();
-                ralnezoInfo.pBitmapFrame = (IntPtr)0;
+                unsafe { ralnezoInfo.pBitmapFrame = (IntPtr)(&bitmapHandle); }
                 ralnezoInfo.bKeepFrameState = info.KeepFrameState ? 1 : 0;
                 ralnezoInfo.bUseMask = info.UseMask ? 1 : 0;
                 Color c = info.Mask;
