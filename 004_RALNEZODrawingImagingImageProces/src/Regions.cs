@@ -226,6 +226,7 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 						returnValue = -100 ;
 						break;
 				}
+				e.Dispose();
 			}
 			else
 			{
