@@ -59,20 +59,24 @@ namespace ZallaTix
                 Rectangle colorRect = new Rectangle(e.Bounds.X + PAD, e.Bounds.Y + PAD, 35, ItemHeight - PAD - PAD);
                 Rectangle stringRect = new Rectangle(50, e.Bounds.Y + PAD, e.Bounds.Width - 50, ItemHeight); 
                 Rectangle offsetBounds = e.Bounds; 
-                StringFormat format = new StringFormat();
+                using (StringFormat format = new StringFormat())
+                using (Font font = new Font("Arial", 8.25F))
+                using (SolidBrush colorBrush = new SolidBrush(Color.FromName(colorName)))
+                {
                 format.Alignment = StringAlignment.Near;                 
 
                 if (e.State == (DrawItemState.Selected | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect)){
-                        e.Graphics.FillRectangle(new SolidBrush(Color.CornflowerBlue), offsetBounds);
-                        e.Graphics.DrawString(colorName, new Font("Arial", 8.25F), new SolidBrush(Color.White), stringRect, format);
+                        e.Graphics.FillRectangle(Brushes.CornflowerBlue, offsetBounds);
+                        e.Graphics.DrawString(colorName, font, Brushes.White, stringRect, format);
                 }
                 else { 
-                        e.Graphics.FillRectangle(new SolidBrush(Color.White), offsetBounds);
-                        e.Graphics.DrawString(colorName, new Font("Arial", 8.25F), new SolidBrush(Color.Black), stringRect, format);
+                        e.Graphics.FillRectangle(Brushes.White, offsetBounds);
+                        e.Graphics.DrawString(colorName, font, Brushes.Black, stringRect, format);
                 }
 
-                e.Graphics.FillRectangle(new SolidBrush(Color.FromName(colorName)), colorRect); 
-                e.Graphics.DrawRectangle(new Pen(new SolidBrush(Color.Black), 1), colorRect);
+                e.Graphics.FillRectangle(colorBrush, colorRect); 
+                e.Graphics.DrawRectangle(Pens.Black, colorRect);
+                }
             }
         }
     }
