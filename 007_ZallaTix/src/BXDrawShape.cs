@@ -89,7 +89,7 @@ namespace ZallaTix
 			xmlString += this.ForeColor.ToArgb().ToString();
 			xmlString += "</BorderColor>";
 			xmlString += "<Text>";
-			xmlString += this.Text;
+			xmlString += System.Security.SecurityElement.Escape(this.Text);
 			xmlString += "</Text>";
 			xmlString += "<Layer>";
 			xmlString += this.Layer.ToString();
