@@ -43,23 +43,23 @@ namespace ZallaTix
 		protected override void OnPaint(PaintEventArgs pe)
 		{
 			
-			pe.Graphics.FillRectangle(new SolidBrush(Color.Transparent),new Rectangle(0,0,Width,Height));
+			using(SolidBrush backBrush = new SolidBrush(Color.Transparent)) pe.Graphics.FillRectangle(backBrush,new Rectangle(0,0,Width,Height));
 			// With an image, the text starts 5 pixels past the image's width; without one, it
 			// starts 5 pixels from the left edge, always 7 pixels down.
 			if(! images.Images.Empty)
 			{
 				pe.Graphics.DrawImage(images.Images[0],0,0,images.ImageSize.Width,images.ImageSize.Height);
-				pe.Graphics.DrawString(this.Text,Font,new SolidBrush(ForeColor),images.Images[0].Width + 5,7);
+				using(SolidBrush foreBrush = new SolidBrush(ForeColor)) pe.Graphics.DrawString(this.Text,Font,foreBrush,images.Images[0].Width + 5,7);
 			}
 			else
-				pe.Graphics.DrawString(this.Text,Font,new SolidBrush(ForeColor),5,7);
+				using(SolidBrush foreBrush = new SolidBrush(ForeColor)) pe.Graphics.DrawString(this.Text,Font,foreBrush,5,7);
 			switch(this.buttonState)
 			{
 				case ButtonStates.Off:
 					break;
 				case ButtonStates.Over:
 					// Width-1 and Height-1 keep the 1-pixel border inside the control's bounds.
-					pe.Graphics.DrawRectangle(new Pen(Brushes.Black,1),0,0,this.Width-1,this.Height-1);
+					using(Pen borderPen = new Pen(Brushes.Black,1)) pe.Graphics.DrawRectangle(borderPen,0,0,this.Width-1,this.Height-1);
 					break;
 				default:
 					break;
