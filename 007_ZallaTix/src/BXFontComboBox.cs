@@ -80,15 +80,25 @@ namespace ZallaTix
 			StringFormat format = new StringFormat();
 			format.Alignment = StringAlignment.Near;
 
-			if (e.State == (DrawItemState.NoFocusRect | DrawItemState.NoAccelerator | DrawItemState.Focus | DrawItemState.Selected))
+			using (format)
+			using (Font font = new Font(str,8.25F))
+			if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
 			{
-				e.Graphics.FillRectangle(new SolidBrush(Color.CornflowerBlue), rectback);
-				e.Graphics.DrawString(str, new Font(str,8.25F), new SolidBrush(Color.White), rect, format);
+				using (SolidBrush back = new SolidBrush(Color.CornflowerBlue))
+				using (SolidBrush fore = new SolidBrush(Color.White))
+				{
+					e.Graphics.FillRectangle(back, rectback);
+					e.Graphics.DrawString(str, font, fore, rect, format);
+				}
 			}
 			else
 			{
-				e.Graphics.FillRectangle(new SolidBrush(Color.White), rectback);
-				e.Graphics.DrawString(str, new Font(str,8.25F), new SolidBrush(Color.Black), rect, format);
+				using (SolidBrush back = new SolidBrush(Color.White))
+				using (SolidBrush fore = new SolidBrush(Color.Black))
+				{
+					e.Graphics.FillRectangle(back, rectback);
+					e.Graphics.DrawString(str, font, fore, rect, format);
+				}
 			}
 			}
 		}
