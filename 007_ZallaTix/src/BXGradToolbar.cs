@@ -185,7 +185,8 @@ namespace ZallaTix
 
 				if ((btn.Style == ToolBarButtonStyle.DropDownButton) && (!hotArrow || ! pressed))
 				{
-					g.DrawLine(new Pen(Color.DarkBlue), buttonRect.Right - 13, buttonRect.Top, buttonRect.Right - 13, buttonRect.Bottom);
+					using (Pen pen = new Pen(Color.DarkBlue))
+						g.DrawLine(pen, buttonRect.Right - 13, buttonRect.Top, buttonRect.Right - 13, buttonRect.Bottom);
 				}
 
 			}
@@ -252,9 +253,12 @@ namespace ZallaTix
 		{
 			if (border)
 			{
-				g.FillRectangle(new SolidBrush(hiliteColor),rect);
+				using (SolidBrush fill = new SolidBrush(hiliteColor))
+					g.FillRectangle(fill,rect);
 				
-				g.DrawRectangle(new Pen(new SolidBrush(selectColor), 1), rect);
+				using (SolidBrush edge = new SolidBrush(selectColor))
+				using (Pen pen = new Pen(edge, 1))
+					g.DrawRectangle(pen, rect);
 				}
 
 		}
@@ -262,11 +266,12 @@ namespace ZallaTix
 		private void DrawBackground(Graphics g, Color color, bool border, Rectangle rect)
 		{
 			
-			LinearGradientBrush brush = new LinearGradientBrush(rect, FGColor, BGColor, angle, true);
-			g.FillRectangle(brush, rect);
+			using (LinearGradientBrush brush = new LinearGradientBrush(rect, FGColor, BGColor, angle, true))
+				g.FillRectangle(brush, rect);
 			if (border)
 			{
-				g.DrawRectangle(new Pen(Color.DarkBlue), rect);
+				using (Pen pen = new Pen(Color.DarkBlue))
+					g.DrawRectangle(pen, rect);
 			}
 
 		}
@@ -334,17 +339,20 @@ namespace ZallaTix
 			Point center = new Point(rect.X + rect.Width / 2, rect.Y + rect.Height / 2 + 2);
 
 			if (btn.Enabled)
-				g.FillPolygon(new SolidBrush(SystemColors.ControlText), new Point[3] {left, right, center});
+				using (SolidBrush arrowBrush = new SolidBrush(SystemColors.ControlText))
+					g.FillPolygon(arrowBrush, new Point[3] {left, right, center});
 			else
-				g.FillPolygon(new SolidBrush(FGColor), new Point[3] {left, right, center});
+				using (SolidBrush arrowBrush = new SolidBrush(FGColor))
+					g.FillPolygon(arrowBrush, new Point[3] {left, right, center});
 
 
 		}
 
 		private void DrawSeparator(Graphics g, ToolBarButton btn)
 		{
-			g.DrawLine(new Pen(SystemColors.ControlDarkDark), btn.Rectangle.X + 1, btn.Rectangle.Y + 2,
-				btn.Rectangle.X + 1, btn.Rectangle.Bottom - 4);
+			using (Pen pen = new Pen(SystemColors.ControlDarkDark))
+				g.DrawLine(pen, btn.Rectangle.X + 1, btn.Rectangle.Y + 2,
+					btn.Rectangle.X + 1, btn.Rectangle.Bottom - 4);
 
 		}
 
