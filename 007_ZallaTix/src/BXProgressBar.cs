@@ -57,6 +57,7 @@ namespace ZallaTix
 
 		protected override void OnSizeChanged(EventArgs e)
 		{
+			base.OnSizeChanged(e);
 			this.Refresh();
 		}
 
