@@ -97,7 +97,11 @@ namespace ZallaTix
 		}
 		protected virtual void OnProjectChosen(object sender, EventArgs ea)
 		{
-			projectChosenHandler(sender, ea);
+			ProjectButtonClicked handler = projectChosenHandler;
+			if (handler != null)
+			{
+				handler(sender, ea);
+			}
 		}
 		public event PlanroomClicked PlanroomChosen
 		{	
@@ -114,7 +118,11 @@ namespace ZallaTix
 		}
 		protected virtual void OnPlanroomChosen(object sender, EventArgs ea)
 		{
-			planroomChosenHandler(sender, ea);
+			PlanroomClicked handler = planroomChosenHandler;
+			if (handler != null)
+			{
+				handler(sender, ea);
+			}
 		}
 		public BXProjectControlPanel ControlPanel
 		{
@@ -241,7 +249,10 @@ namespace ZallaTix
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			e.Graphics.FillRectangle(Brushes.Transparent, 0, 0, this.Width, this.Height);
-			e.Graphics.FillRectangle(new SolidBrush(panelBackColor), 1, this.ControlButton.Height / 2, this.Width - 1, this.Height - this.ControlButton.Height / 2 + 1);
+			using (SolidBrush backBrush = new SolidBrush(panelBackColor))
+			{
+				e.Graphics.FillRectangle(backBrush, 1, this.ControlButton.Height / 2, this.Width - 1, this.Height - this.ControlButton.Height / 2 + 1);
+			}
 		}
 
 		protected override void OnBackColorChanged(EventArgs e)
