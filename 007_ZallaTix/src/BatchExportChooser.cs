@@ -391,6 +391,7 @@ namespace ZallaTix
 		{
 			int index = 0;
 			RALNEZO.Drawing.Image im = RALNEZO.Drawing.Image.FromFile( this.sampleFile );
+			im.Dispose();
 			RALNEZO.Drawing.Imaging.Codecs.Codecs codec = new RALNEZO.Drawing.Imaging.Codecs.Codecs();
 			codec.GetInfo( this.sampleFile, index, RALNEZO.Drawing.Imaging.Codecs.Codecs.GetInfoFlagsConstants.INFOFLAG_DATA_SIZE_DISK );
 			double to = codec.InfoSizeDisk / 1024;
@@ -950,6 +951,8 @@ namespace ZallaTix
 			}
 			foreach ( string file in files )
 			{
+				try
+				{
 				this.lib.Load( file, 0, 0, -1 );
 				int destRes = GetRes();
 				if ( destRes > 1 )
@@ -961,10 +964,10 @@ namespace ZallaTix
 					this.lib.ColorRes( (short) destRes, (short) 1, (short) 0, (short) 0 );	
 				}
 				// load annotation
-				if ( !this.outTif.Checked  && File.Exists( file.Substring(0, file.Length-3)+"iva" ))
+				if ( !this.outTif.Checked  && File.Exists( Path.ChangeExtension( file, "iva" ) ))
 				{
 					lib.AnnUserMode = (short) AnnUserModeConstants.ANNUSERMODE_DESIGN;
-					string annFile = file.Substring(0, file.Length-3)+"iva";
+					string annFile = Path.ChangeExtension( file, "iva" );
 					lib.AnnLoad( annFile, 1 );
 					lib.AnnRealize( false );
 					lib.ForceRepaint();
@@ -1005,11 +1008,14 @@ namespace ZallaTix
 				{
 					fileExportType = FileConstants.FILE_TIF;
 				}
-				// Drops the last four characters of the source name and adds the new extension,
-				// e.g. "page1.tif" becomes "page1.jpg". This assumes the source name ends in a dot
-				// plus three letters.
-				string exportFile = exportDir+fileInfo.Name.Substring(0, fileInfo.Name.Length-4)+GetExtension( fileExportType);
+				// Drops the extension of the source name and adds the new extension,
+				// e.g. "page1.tif" becomes "page1.jpg".
+				string exportFile = exportDir+Path.GetFileNameWithoutExtension(fileInfo.Name)+GetExtension( fileExportType);
 				this.lib.Save( exportFile, (short) fileExportType, (short) destRes, quality, 0 );
+				}
+				catch ( Exception )
+				{
+				}
 			}
 			status.Close();
 		}
@@ -1052,7 +1058,7 @@ namespace ZallaTix
 		/// </summary>
 		private void button1_Click(object sender, System.EventArgs e)
 		{
-			if ( this.FolderTree.SelectedNode == null )
+			if ( this.FolderTree.SelectedNode == null || this.FolderTree.SelectedNode.Tag == null )
 			{
 				System.Windows.Forms.MessageBox.Show( this, "Please choose a destination for exporting.", "No Folder Chosen", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 				return;
