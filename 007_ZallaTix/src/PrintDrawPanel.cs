@@ -79,7 +79,8 @@ namespace ZallaTix
 			Line L = new Line(Point.Empty,Point.Empty);
 
 			// Create a new Pen
-			Pen NewPen = new Pen(new SolidBrush(this.ForeColor),1);
+			SolidBrush NewBrush = new SolidBrush(this.ForeColor);
+			Pen NewPen = new Pen(NewBrush,1);
 
 			// Loop through each line and draw it on the panel
 			for (int i=0; i<lines.Count; i++)
@@ -87,6 +88,10 @@ namespace ZallaTix
 				L = (Line)lines[i];
 				g.DrawLine(NewPen,L.p1,L.p2);
 			}
+
+			NewPen.Dispose();
+			NewBrush.Dispose();
+			g.Dispose();
 		}
 
 		#endregion
