@@ -12,7 +12,7 @@ namespace ZallaTix
             {
 
                 System.Runtime.Serialization.IFormatter bitFormatter = new BinaryFormatter(); 
-                FileStream inStream = new FileStream(System.Configuration.ConfigurationManager.AppSettings["PrintSetting"],System.IO.FileMode.Open,System.IO.FileAccess.Read);
+                using (FileStream inStream = new FileStream(System.Configuration.ConfigurationManager.AppSettings["PrintSetting"],System.IO.FileMode.Open,System.IO.FileAccess.Read))
                 if ( inStream != null )
                 { 
                     printOptions = (PrintSetupOptionState) bitFormatter.Deserialize(inStream);
@@ -32,7 +32,7 @@ namespace ZallaTix
             try
             {
                 System.Runtime.Serialization.IFormatter bitFormatter = new BinaryFormatter(); 
-                FileStream outStream = new FileStream(System.Configuration.ConfigurationManager.AppSettings["PrintSetting"],System.IO.FileMode.Create,System.IO.FileAccess.Write);
+                using (FileStream outStream = new FileStream(System.Configuration.ConfigurationManager.AppSettings["PrintSetting"],System.IO.FileMode.Create,System.IO.FileAccess.Write))
                 if (outStream != null )
                 {
                     bitFormatter.Serialize(outStream,(PrintSetupOptionState)printOptions);
