@@ -171,6 +171,7 @@ namespace RALNEZO.Drawing.Drawing2D {
 				FreeCurve(ref curve);
 				curve.nPointCount = pointsCount;
 				curve.pPoints = ptr;
+				ptr = IntPtr.Zero;
 
 				// FromWrapperCurve overwrites the fill mode from the native structure, so the
 				// current fill mode is saved and restored around it. Type, points and tension do
@@ -182,6 +183,9 @@ namespace RALNEZO.Drawing.Drawing2D {
 				FreeCurve(ref curve);
 			} catch(System.Exception e) {
 				FreeCurve(ref curve);
+				if(ptr != IntPtr.Zero) {
+					RALNEZO.Wrapper.Win32.Free(ptr.ToInt32());
+				}
 				throw e;
 			}
 		}
