@@ -158,9 +158,9 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             // CurrentDialog names this instance only while the native call runs and is cleared
             // straight after it.
             CommonDialog.CurrentDialog = this;
-            // owner is dereferenced for its Handle without a null check, so a null owner throws
-            // here, unlike ColorResDialog and ContourDialog.
-            int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetAngle(owner.Handle, ref bitmapHandle,
+            // A null owner is passed as a zero window handle, as in ColorResDialog and
+            // ContourDialog.
+            int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetAngle(owner != null ? owner.Handle : IntPtr.Zero, ref bitmapHandle,
                         ref getAngleDlgParm, nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;
             // Any result other than 1 leaves every property as it was and the image untouched;
