@@ -94,7 +94,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             getchangedlgpama.nChange = this.m_change;
 
             CommonDialog.CurrentDialog = this;
-            int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetChange(owner.Handle, ref bitmapHandle,
+            int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetChange(owner != null ? owner.Handle : IntPtr.Zero, ref bitmapHandle,
                         ref getchangedlgpama, nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;
             if (nResult == 1)
