@@ -497,13 +497,6 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
                                         new System.IntPtr(0));
                     PreviewCommonDialog.CurrentDialog = null;
 
-                    // Release memory
-                    if (Filter != null)
-                    {
-                        Win32.GlobalUnlock((int)lpOldFilter);
-                        Marshal.FreeHGlobal(lpOldFilter);
-                    }
-
                     // If user clicked on OK, get files
                     if (iRet == RALNEZO.Wrapper.Ltkrn.SUCCESS)
                     {
@@ -612,6 +605,13 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
                     // Free file name buffer
                     if (dlgFileOpen.lpstrFile != System.IntPtr.Zero)
                         Win32.Free((int)dlgFileOpen.lpstrFile);
+
+                    // Release memory
+                    if (lpOldFilter != System.IntPtr.Zero)
+                    {
+                        Win32.GlobalUnlock((int)lpOldFilter);
+                        Marshal.FreeHGlobal(lpOldFilter);
+                    }
                 }
             }
 
