@@ -27,6 +27,7 @@ namespace NETSecurity
 		private System.Security.Policy.PolicyLevel machinePolicyLevel = null;
 		private System.Security.Policy.CodeGroup ivsCodeGroup = null;
 		private System.Security.PermissionSet permSet1 = new NamedPermissionSet("FullTrust");
+		private bool proxyPrompted = false;
 		private DataSet xmlDataSet = new DataSet();
 
 		private System.Windows.Forms.Button button1;
@@ -52,7 +53,7 @@ namespace NETSecurity
 			if(!GetMachinePolicyLevel())
 			{
 				MessageBox.Show("Could not find the machine policy group!!! This is a standard .NET policy group that should ALWAYS be there. Without that, .NET security cannot be set up properly.");
-				Application.Exit();
+				Environment.Exit(1);
 			}
 		}
 		
@@ -85,9 +86,10 @@ namespace NETSecurity
 
 				Microsoft.Win32.RegistryKey rk2 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Internet Settings");				
 
-				if(useProxy==false && rk2.GetValue("ProxyEnable").ToString() != "0")
+				if(useProxy==false && !proxyPrompted && rk2 != null && rk2.GetValue("ProxyEnable") != null && rk2.GetValue("ProxyEnable").ToString() != "0")
 				{
 					MessageBox.Show("   You appear to have a proxy enabled in Internet Explorer, but have not yet set the SYTARO Viewing System up with your proxy information. You will now have the opportunity to do so.\n   This program requires Internet access so that it can download a list of planrooms and the information required to set up .NET security for them. The viewer itself will also use this proxy information to access the Internet.");
+					proxyPrompted = true;
 					DoProxySetup(); // go right into the proxy setup program...
 				}
 			}
@@ -365,14 +367,14 @@ namespace NETSecurity
 					myReq.Proxy = myProxy;
 				}
 
-				WebResponse myRes = myReq.GetResponse();
-
-				Stream xmlStream = myRes.GetResponseStream();
-
-				XmlReaderSettings xmlSettings = new XmlReaderSettings();
-				xmlSettings.DtdProcessing = DtdProcessing.Prohibit;
-				xmlSettings.XmlResolver = null;
-				xmlDataSet.ReadXml(XmlReader.Create(xmlStream, xmlSettings), XmlReadMode.InferSchema);
+				using(WebResponse myRes = myReq.GetResponse())
+				using(Stream xmlStream = myRes.GetResponseStream())
+				{
+					XmlReaderSettings xmlSettings = new XmlReaderSettings();
+					xmlSettings.DtdProcessing = DtdProcessing.Prohibit;
+					xmlSettings.XmlResolver = null;
+					xmlDataSet.ReadXml(XmlReader.Create(xmlStream, xmlSettings), XmlReadMode.InferSchema);
+				}
 				populateListBox();
 
 			}
@@ -602,6 +604,12 @@ namespace NETSecurity
 		{
 			string msg = "";
 
+			if(xmlDataSet.Tables.Count < 2)
+			{
+				MessageBox.Show("The planroom list has not been loaded, so no changes can be made.");
+				return;
+			}
+
 			// create a dataview of our site list
 			DataTable t1 = xmlDataSet.Tables[1];
 
@@ -617,9 +625,10 @@ namespace NETSecurity
 				{
 					DeleteCodeGroup(row["URLs"].ToString());
 
-					AddCodeGroup(row["Name"].ToString(), row["City"].ToString(), row["State"].ToString(), row["URLs"].ToString());
-
-					msg = msg + "ADDED to .NET security for sites: ";
+					if(AddCodeGroup(row["Name"].ToString(), row["City"].ToString(), row["State"].ToString(), row["URLs"].ToString()))
+						msg = msg + "ADDED to .NET security for sites: ";
+					else
+						msg = msg + "NOT ADDED to .NET security for sites: ";
 				}
 				else
 				{
