@@ -32,7 +32,11 @@ namespace RALNEZO.Drawing.Imaging.ImageProcessing
 			{
 				bitmapHandles[i] = Win32.Alloc ( 156 );
 				if (bitmapHandles[i] == 0)
+				{
+					for (int j = 0; j < i; j++)
+						Win32.Free ( bitmapHandles[j] );
 					throw new RALNEZO.Exception(RALNEZO.Exception.CodeConstants.NoMemory);
+				}
 			}//for
 
 			int result;
