@@ -53,8 +53,10 @@ namespace ZallaTix
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			if (Fill == FillState.Filled)
-				e.Graphics.FillPath(new SolidBrush(FillColor), Path);
-			e.Graphics.DrawPath(new Pen(ForeColor, PenWidth), Path);
+				using (SolidBrush brush = new SolidBrush(FillColor))
+					e.Graphics.FillPath(brush, Path);
+			using (Pen pen = new Pen(ForeColor, PenWidth))
+				e.Graphics.DrawPath(pen, Path);
 			base.OnPaint(e);
 		}
 	}

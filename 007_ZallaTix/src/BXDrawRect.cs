@@ -386,16 +386,19 @@ namespace ZallaTix
 			else
 			{
 				BackColor = System.Drawing.Color.Transparent;
+				using (Pen pen = new Pen(ForeColor,1))
 				if (isRect)
-					gr.DrawRectangle(new Pen(new SolidBrush(ForeColor),1),new Rectangle(0,0,Width-4,Height-4));
+					gr.DrawRectangle(pen,new Rectangle(0,0,Width-4,Height-4));
 				else
-					gr.DrawEllipse(new Pen(new SolidBrush(ForeColor),1),new Rectangle(0,0,Width-4,Height-4));
+					gr.DrawEllipse(pen,new Rectangle(0,0,Width-4,Height-4));
 			}
 			// Both modes draw a resize grip at bottom-right, a move grip in the top-left 15×15
 			// corner and a close glyph at top-right.
 			ControlPaint.DrawGrabHandle(gr,new Rectangle(Width-5,Height-5,5,5),true,true);
 			ControlPaint.DrawContainerGrabHandle(gr, new Rectangle(0,0,15,15)); 
 			ControlPaint.DrawCaptionButton (gr, new Rectangle(Width-12, 0, 12, 12),CaptionButton.Close, ButtonState.Flat); 
+			brush.Dispose();
+			gr.Dispose();
 			base.OnPaint(e);
 
 		}

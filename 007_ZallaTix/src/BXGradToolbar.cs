@@ -321,6 +321,7 @@ namespace ZallaTix
 			{
 				sf.FormatFlags = StringFormatFlags.DirectionRightToLeft;
 			}
+			using (sf)
 			if (enabled)
 			{
 				g.DrawString(text, this.Font, SystemBrushes.ControlText, rect, sf);

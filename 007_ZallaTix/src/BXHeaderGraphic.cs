@@ -150,7 +150,8 @@ namespace ZallaTix
                     y = (int)((this.Height / 2.0) - (size.Height / 2.0));
                 }
 
-                e.Graphics.DrawString(displaytext, this.Font, new SolidBrush(this.ForeColor), x, y);
+                using (SolidBrush brush = new SolidBrush(this.ForeColor))
+                    e.Graphics.DrawString(displaytext, this.Font, brush, x, y);
             }
             catch
             {

@@ -123,9 +123,11 @@ namespace ZallaTix
 			string title = planTitle == null ? "" : planTitle;
 			sizeofText = g.MeasureString(title, this.Font);
 			string[] lines = sizeofText.Width > (col4 - col3) ? BreakString(g, title) : new string[] { title, "" };
-			Brush text = new SolidBrush(this.ForeColor);
-			g.DrawString(lines[0], this.Font, text, col3, 4);
-			g.DrawString(lines[1].Trim(), this.Font, text, col3, 4 + this.Font.Height);
+			using (Brush text = new SolidBrush(this.ForeColor))
+			{
+				g.DrawString(lines[0], this.Font, text, col3, 4);
+				g.DrawString(lines[1].Trim(), this.Font, text, col3, 4 + this.Font.Height);
+			}
 			for( int i = 0; i < 6; i++ )
 				g.DrawImage(planIcons.Images[i], buttons[i]);
 		}

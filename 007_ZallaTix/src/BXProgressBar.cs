@@ -52,7 +52,8 @@ namespace ZallaTix
 			e.Graphics.FillRectangle(Brushes.White, 0, 0, Width, Height);
 			if (max > 0)
 				e.Graphics.FillRectangle(SystemBrushes.Highlight, 1, 1, (int)((long)(Width - 2) * displayValue / max), Height - 2);
-			e.Graphics.DrawRectangle(new Pen(ForeColor), 0, 0, Width - 1, Height - 1);
+			using (Pen pen = new Pen(ForeColor))
+				e.Graphics.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
 		}
 
 		protected override void OnSizeChanged(EventArgs e)

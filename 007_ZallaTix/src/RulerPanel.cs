@@ -363,9 +363,11 @@ namespace ZallaTix {
 						linearGradientBrush = new LinearGradientBrush(base.ClientRectangle,  fcolor,
 							bcolor, (float) rotate, true);
 						g.FillRectangle(linearGradientBrush, rectDim);
+						linearGradientBrush.Dispose();
 
 						// Draw the border:
-						g.DrawRectangle(new Pen(new SolidBrush(BColor), BSize), base.ClientRectangle);	
+						using (Pen border = new Pen(BColor, BSize))
+							g.DrawRectangle(border, base.ClientRectangle);	
 					}
 
 					// Draw the Major Tic Marks and numbers
@@ -381,11 +383,13 @@ namespace ZallaTix {
 						if (dWidth>1020 ||write) {
 							
 							// "Shadable" piece:
-							g.DrawLine(new Pen(new SolidBrush(Color.FromArgb(44,117,44)), 1), (float)(i * MajorWidth + Off  + startX),3,(float)(i * MajorWidth + Off + startX),
-								hOff - 2);
+							using (Pen dark = new Pen(Color.FromArgb(44,117,44), 1))
+								g.DrawLine(dark, (float)(i * MajorWidth + Off  + startX),3,(float)(i * MajorWidth + Off + startX),
+									hOff - 2);
 
-							g.DrawLine(new Pen(new SolidBrush(Color.FromArgb(109,199,109)), 1), (float)(i * MajorWidth + Off + startX + 2),3,(float)(i * MajorWidth + Off + startX + 2),
-								hOff - 2);					
+							using (Pen light = new Pen(Color.FromArgb(109,199,109), 1))
+								g.DrawLine(light, (float)(i * MajorWidth + Off + startX + 2),3,(float)(i * MajorWidth + Off + startX + 2),
+									hOff - 2);					
 
 							// Shadow on Print
 							g.DrawString(j.ToString(),this.Font,
@@ -428,9 +432,11 @@ namespace ZallaTix {
 						linearGradientBrush = new LinearGradientBrush(base.ClientRectangle,  fcolor,
 							bcolor, (float) rotate, true);
 						g.FillRectangle(linearGradientBrush, rectDim);
+						linearGradientBrush.Dispose();
 
 						// Draw the border:
-						g.DrawRectangle(new Pen(new SolidBrush(BColor), BSize), base.ClientRectangle);	
+						using (Pen border = new Pen(BColor, BSize))
+							g.DrawRectangle(border, base.ClientRectangle);	
 					}
 					// Draw the Major Tic Marks and numbers
 					int i = 0, j = 0;
@@ -444,11 +450,13 @@ namespace ZallaTix {
 
 						// Get the lines and text
 							// shades
-							g.DrawLine(new Pen(new SolidBrush(Color.FromArgb(109,199,109)), 1), 0, (float)(i * MajorWidth + startY),
-								(float)wOff, (float)(i * MajorWidth + startY));
+							using (Pen light = new Pen(Color.FromArgb(109,199,109), 1))
+								g.DrawLine(light, 0, (float)(i * MajorWidth + startY),
+									(float)wOff, (float)(i * MajorWidth + startY));
 
-							g.DrawLine(new Pen(new SolidBrush(Color.FromArgb(44,117,44)), 1), 0, (float)(i * MajorWidth + startY + 2),
-								wOff, (float)(i * MajorWidth + startY + 2));
+							using (Pen dark = new Pen(Color.FromArgb(44,117,44), 1))
+								g.DrawLine(dark, 0, (float)(i * MajorWidth + startY + 2),
+									wOff, (float)(i * MajorWidth + startY + 2));
 
 							// Shadow
 							g.DrawString(j.ToString(), this.Font, System.Drawing.Brushes.Black, 2,
@@ -469,6 +477,12 @@ namespace ZallaTix {
 			} // End Try
 			catch (Exception ) { 
 				return;
+			}
+			finally {
+				TicPen.Dispose();
+				BPen.Dispose();
+				backBrushF.Dispose();
+				backBrushB.Dispose();
 			}
 		}
 		
