@@ -65,7 +65,7 @@ namespace ZallaTix
                 {
                 format.Alignment = StringAlignment.Near;                 
 
-                if (e.State == (DrawItemState.Selected | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect)){
+                if ((e.State & DrawItemState.Selected) == DrawItemState.Selected){
                         e.Graphics.FillRectangle(Brushes.CornflowerBlue, offsetBounds);
                         e.Graphics.DrawString(colorName, font, Brushes.White, stringRect, format);
                 }
