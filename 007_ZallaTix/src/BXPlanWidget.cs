@@ -73,7 +73,7 @@ namespace ZallaTix
 				this.fileDate = fi.CreationTime.ToShortDateString();
 
 				// Check for Annotations -------------------------
-				if( System.IO.File.Exists(planPath.Substring(0, planPath.Length-4) + ".iva") == true )
+				if( System.IO.File.Exists(Path.ChangeExtension(planPath, ".iva")) == true )
 					hasAnnotations = true;
 				else
 					hasAnnotations = false;								
