@@ -71,7 +71,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
 
             CommonDialog.CurrentDialog = this;
             // owner is dereferenced directly, so a null owner throws here.
-            int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetEmboss(owner.Handle, ref bitmapHandle,
+            int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetEmboss(owner != null ? owner.Handle : IntPtr.Zero, ref bitmapHandle,
                         ref getEmbossDlgParm, nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;
             if (nResult == 1)

@@ -106,7 +106,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
 
             CommonDialog.CurrentDialog = this;
             // owner is dereferenced directly, so a null owner throws.
-            int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetGamma(owner.Handle, ref bitmapHandle,
+            int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetGamma(owner != null ? owner.Handle : IntPtr.Zero, ref bitmapHandle,
                         ref getGammaDlgParm, nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;
             if (nResult == 1)

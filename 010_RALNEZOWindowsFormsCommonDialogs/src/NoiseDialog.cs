@@ -80,7 +80,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
 
             // Show the dialog
             PreviewCommonDialog.CurrentDialog = this;
-            int iRet = RALNEZO.Wrapper.Ltdlg.L_DlgGetNoise(owner.Handle, ref hBitmap, ref dlgStruct, uDlgOptions, PreviewCommonDialog.HelpCallback, System.IntPtr.Zero);
+            int iRet = RALNEZO.Wrapper.Ltdlg.L_DlgGetNoise(owner != null ? owner.Handle : IntPtr.Zero, ref hBitmap, ref dlgStruct, uDlgOptions, PreviewCommonDialog.HelpCallback, System.IntPtr.Zero);
             PreviewCommonDialog.CurrentDialog = null;
 
             // If user clicked on OK, get the dialog values

@@ -492,7 +492,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
 
                     // Show the dialog
                     PreviewCommonDialog.CurrentDialog = this;
-                    int iRet = Ltdlg.L_DlgFileOpen(owner.Handle, ref dlgFileOpen, ref dlgStruct, uDlgOptions, 
+                    int iRet = Ltdlg.L_DlgFileOpen(owner != null ? owner.Handle : IntPtr.Zero, ref dlgFileOpen, ref dlgStruct, uDlgOptions, 
                                         PreviewCommonDialog.HelpCallback, 
                                         new System.IntPtr(0));
                     PreviewCommonDialog.CurrentDialog = null;

@@ -542,7 +542,7 @@ public class SizeDialog : PreviewCommonDialog
 
 		// Show the dialog.
 		CommonDialog.CurrentDialog = this;
-		int result=RALNEZO.Wrapper.Ltdlg.L_DlgGetSize(owner.Handle,
+		int result=RALNEZO.Wrapper.Ltdlg.L_DlgGetSize(owner != null ? owner.Handle : IntPtr.Zero,
 			ref bitmap, ref parameters, options, CommonDialog.HelpCallback, IntPtr.Zero);
 		CommonDialog.CurrentDialog = null;
 
@@ -775,7 +775,7 @@ public class WindowLevelDialog : PreviewCommonDialog
 			// Show the dialog.
 			CommonDialog.CurrentDialog = this;
 			int result=RALNEZO.Wrapper.Ltdlg.L_DlgWindowLevel(
-				owner.Handle,
+				owner != null ? owner.Handle : IntPtr.Zero,
 				ref bitmap,
 				ref parameters,
 				options,

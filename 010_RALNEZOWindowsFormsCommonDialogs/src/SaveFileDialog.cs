@@ -448,7 +448,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
                         }
 
                         PreviewCommonDialog.CurrentDialog = this;
-                        iRet = Ltdlg.L_DlgFileSave(owner.Handle, ref dlgFileSave, ref dlgStruct, uDlgOptions, 
+                        iRet = Ltdlg.L_DlgFileSave(owner != null ? owner.Handle : IntPtr.Zero, ref dlgFileSave, ref dlgStruct, uDlgOptions, 
                             pFormats, nCount,
                             PreviewCommonDialog.HelpCallback, 
                             System.IntPtr.Zero);
@@ -457,7 +457,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
                     else
                     {
                         PreviewCommonDialog.CurrentDialog = this;
-                        iRet = Ltdlg.L_DlgFileSave(owner.Handle, ref dlgFileSave, ref dlgStruct, uDlgOptions, 
+                        iRet = Ltdlg.L_DlgFileSave(owner != null ? owner.Handle : IntPtr.Zero, ref dlgFileSave, ref dlgStruct, uDlgOptions, 
                             System.IntPtr.Zero, 0,
                             PreviewCommonDialog.HelpCallback, 
                             System.IntPtr.Zero);
