@@ -157,9 +157,30 @@ namespace NETSecurity.Tests
 			free.Stop();
 			SetProxy(port);
 
-			ProgramRun run = ProgramRun.Play();
+			ProgramRun run = ProgramRun.Play(f => ProgramRun.Get<Button>(f, "button1").PerformClick());
 
-			Assert.StartsWith("Error loading planroom XML file.\n", Assert.Single(run.Messages));
+			Assert.Equal(2, run.Messages.Count);
+			Assert.StartsWith("Error loading planroom XML file.\n", run.Messages[0]);
+			Assert.Equal("The planroom list has not been loaded, so no changes can be made.", run.Messages[1]);
+		}
+
+		[Fact]
+		public void BrowserProxyOn_AsksForTheProxyOnceThoughTheDialogIsClosedUnsaved()
+		{
+			Registry.LocalMachine.CreateSubKey("Software\\SYTARO\\IVSPro").SetValue("UseProxy", "no");
+			Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Internet Settings").SetValue("ProxyEnable", "1");
+			string opened = null;
+			try
+			{
+				ProgramRun run = ProgramRun.Play(p => { opened = p.GetType().Name; p.Close(); });
+
+				Assert.Equal("ProxySetup", opened);
+				Assert.Single(run.Messages, m => m.Contains("You appear to have a proxy enabled"));
+			}
+			finally
+			{
+				Registry.CurrentUser.DeleteSubKeyTree("Software\\Microsoft\\Windows\\CurrentVersion\\Internet Settings");
+			}
 		}
 	}
 }

@@ -68,6 +68,9 @@ namespace WindowsForms.Tests
 			Assert.Equal(150, gamma.RedValue);
 			Assert.False(gamma.AllChannels);
 			Assert.Equal(new Size(4, 3), size.Size);
+			// Shown without an owner window, each opens all the same.
+			foreach (PreviewCommonDialog dialog in dialogs)
+				Assert.Equal(DialogResult.OK, dialog.ShowDialog(null));
 		}
 
 		[Fact]

@@ -136,6 +136,7 @@ namespace ZallaTix.Tests
 				control.Controls.Add(panel);
 				form.Controls.Add(control);
 				object chosen = null, room = null;
+				Call(project, "OnClick", EventArgs.Empty); // no handler yet
 				panel.ProjectChosen += (s, e) => chosen = s;
 				panel.PlanroomChosen += (s, e) => room = s;
 
@@ -250,6 +251,8 @@ namespace ZallaTix.Tests
 				string xml = shape.XmlDescription();
 				Assert.Contains("<Shape>Oval</Shape><Fill>Filled</Fill><Height>30</Height><Width>40</Width><x>10</x><y>20</y>", xml);
 				Assert.Contains("<Text>Oval</Text>", xml);
+				shape.Text = "A & B <1>";
+				Assert.Contains("<Text>A &amp; B &lt;1&gt;</Text>", shape.XmlDescription());
 			}
 		}
 
