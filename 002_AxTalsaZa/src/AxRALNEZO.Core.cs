@@ -2,7 +2,7 @@
  * The wrapper's state and start: the typed control interface that every forwarder calls, the
  * event multicaster and the cookie of its connection, the constructor that names the control's
  * CLSID (the family's order: coclass 00130000, _DRalnezo 00130001, _DRalnezoEvents 00130002), the
- * events that AxRALNEZO.3.cs does not declare, and the AnnUserMode property.
+ * events that AxRALNEZO.Events.cs does not declare, and the AnnUserMode property.
  */
 using System;
 using System.ComponentModel;
