@@ -1,5 +1,5 @@
 #!/bin/bash
-# Start script for the security-setup program (011_NETSecurity) with its stand-ins. It stands in for
+# Start script for the security-setup program (NETSecurity) with its stand-ins. It stands in for
 # the viewer's installation and the operating system's settings: a private Mono configuration
 # (MONO_CFG_DIR, a copy of /etc/mono) holding HKLM\Software\SYTARO\IVSPro with the proxy pointing at
 # the stand-in planroom list server, fresh code-access-security policy files that Mono can save, and a
@@ -70,9 +70,9 @@ if [ "$1" = "--prepare" ]; then
 	exit 0
 fi
 
-EXE=$ROOT/011_NETSecurity/bin/Debug/net48/NETSecurity.exe
+EXE=$ROOT/NETSecurity/bin/Debug/net48/NETSecurity.exe
 SERVER=$ROOT/stubs/PlanroomServer/bin/Debug/net48/PlanroomServer.exe
-[ -f "$EXE" ] || dotnet build "$ROOT/011_NETSecurity/NETSecurity.csproj"
+[ -f "$EXE" ] || dotnet build "$ROOT/NETSecurity/NETSecurity.csproj"
 [ -f "$SERVER" ] || dotnet build "$ROOT/stubs/PlanroomServer/PlanroomServer.csproj"
 
 STATE=${NETSECURITY_STATE:-/tmp/netsecurity-$(id -u)}
