@@ -158,8 +158,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             // CurrentDialog names this instance only while the native call runs and is cleared
             // straight after it.
             CommonDialog.CurrentDialog = this;
-            // A null owner is passed as a zero window handle, as in ColorResDialog and
-            // ContourDialog.
+            // A null owner is passed as a zero window handle.
             int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetAngle(owner != null ? owner.Handle : IntPtr.Zero, ref bitmapHandle,
                         ref getAngleDlgParm, nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;

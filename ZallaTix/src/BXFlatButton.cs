@@ -43,7 +43,7 @@ namespace ZallaTix
 		protected override void OnPaint(PaintEventArgs pe)
 		{
 			
-			using(SolidBrush backBrush = new SolidBrush(Color.Transparent)) pe.Graphics.FillRectangle(backBrush,new Rectangle(0,0,Width,Height));
+			pe.Graphics.FillRectangle(Brushes.Transparent,new Rectangle(0,0,Width,Height));
 			// With an image, the text starts 5 pixels past the image's width; without one, it
 			// starts 5 pixels from the left edge, always 7 pixels down.
 			if(! images.Images.Empty)
@@ -59,7 +59,7 @@ namespace ZallaTix
 					break;
 				case ButtonStates.Over:
 					// Width-1 and Height-1 keep the 1-pixel border inside the control's bounds.
-					using(Pen borderPen = new Pen(Brushes.Black,1)) pe.Graphics.DrawRectangle(borderPen,0,0,this.Width-1,this.Height-1);
+					pe.Graphics.DrawRectangle(Pens.Black,0,0,this.Width-1,this.Height-1);
 					break;
 				default:
 					break;

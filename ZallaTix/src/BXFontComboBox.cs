@@ -84,21 +84,13 @@ namespace ZallaTix
 			using (Font font = new Font(str,8.25F))
 			if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
 			{
-				using (SolidBrush back = new SolidBrush(Color.CornflowerBlue))
-				using (SolidBrush fore = new SolidBrush(Color.White))
-				{
-					e.Graphics.FillRectangle(back, rectback);
-					e.Graphics.DrawString(str, font, fore, rect, format);
-				}
+				e.Graphics.FillRectangle(Brushes.CornflowerBlue, rectback);
+				e.Graphics.DrawString(str, font, Brushes.White, rect, format);
 			}
 			else
 			{
-				using (SolidBrush back = new SolidBrush(Color.White))
-				using (SolidBrush fore = new SolidBrush(Color.Black))
-				{
-					e.Graphics.FillRectangle(back, rectback);
-					e.Graphics.DrawString(str, font, fore, rect, format);
-				}
+				e.Graphics.FillRectangle(Brushes.White, rectback);
+				e.Graphics.DrawString(str, font, Brushes.Black, rect, format);
 			}
 			}
 		}

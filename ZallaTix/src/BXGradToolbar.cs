@@ -256,8 +256,7 @@ namespace ZallaTix
 				using (SolidBrush fill = new SolidBrush(hiliteColor))
 					g.FillRectangle(fill,rect);
 				
-				using (SolidBrush edge = new SolidBrush(selectColor))
-				using (Pen pen = new Pen(edge, 1))
+				using (Pen pen = new Pen(selectColor, 1))
 					g.DrawRectangle(pen, rect);
 				}
 
