@@ -2,7 +2,7 @@
  * Shows the native colour-resolution dialog and reads back the chosen bits per pixel, palette
  * choice, dither method and, when the dialog supplies one, a custom palette. Three show masks
  * limit which bit depths, palettes and dither methods the dialog offers, and they are merged into
- * one argument. Unlike most other dialogs here, its option flags use low bits, and a null owner is
+ * one argument. Unlike most other dialogs here, its option flags use low bits. A null owner is
  * passed as a zero handle. The palette, dither and user palette results are read-only and change
  * only on a successful ShowDialog.
  */

@@ -70,7 +70,6 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             getEmbossDlgParm.uDirection = direction;
 
             CommonDialog.CurrentDialog = this;
-            // owner is dereferenced directly, so a null owner throws here.
             int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetEmboss(owner != null ? owner.Handle : IntPtr.Zero, ref bitmapHandle,
                         ref getEmbossDlgParm, nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;

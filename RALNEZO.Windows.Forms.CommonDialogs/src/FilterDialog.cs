@@ -111,7 +111,6 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             filterdlgparm.bSpatialFilter = 0;
 
             CommonDialog.CurrentDialog = this;
-            // owner is dereferenced directly, so a null owner throws.
             int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetFilter(owner != null ? owner.Handle : IntPtr.Zero, ref bitmapHandle,
                 ref filterdlgparm, nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;

@@ -105,7 +105,6 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
             getGammaDlgParm.bAllChannels = this.AllChannels ? -1 : 0;
 
             CommonDialog.CurrentDialog = this;
-            // owner is dereferenced directly, so a null owner throws.
             int nResult = RALNEZO.Wrapper.Ltdlg.L_DlgGetGamma(owner != null ? owner.Handle : IntPtr.Zero, ref bitmapHandle,
                         ref getGammaDlgParm, nFlags, HelpCallback, IntPtr.Zero);
             CommonDialog.CurrentDialog = null;
