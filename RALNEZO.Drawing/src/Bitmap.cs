@@ -167,7 +167,9 @@ namespace RALNEZO.Drawing
 
 		~Bitmap()
 		{
-			Free(false);
+			// Free throws for a linked or locked bitmap, and a throw here would end the process.
+			if (!Linked && !m_locked)
+				Free(false);
 		}
 
 		public void Clear()
@@ -1775,6 +1777,12 @@ namespace RALNEZO.Drawing
 					if (m_transparent && hRgn != IntPtr.Zero)
 					{
 						Ltdis.L_SetBitmapRgnHandle(ref bitmap, 0, hRgn, 1);
+						Win32.DeleteObject(hRgn);
+					}
+					else if (m_transparent && !hasRgn)
+					{
+						// the transparency region was made on this copy of the handle only
+						Ltdis.L_FreeBitmapRgn(ref bitmap);
 					}
 					if (hpalette != IntPtr.Zero)
 					{

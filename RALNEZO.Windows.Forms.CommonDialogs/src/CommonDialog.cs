@@ -830,7 +830,7 @@ namespace RALNEZO.Windows.Forms.CommonDialogs
 			byte[] buffer = new byte[maxSize+1];
 			Win32.CopyMemory(buffer, ptr, maxSize);
 			Char[] cstr = Encoding.ASCII.GetChars(buffer);
-			return new String(cstr);
+			return new String(cstr, 0, Array.IndexOf(cstr, '\0'));
 		}
 
 		public virtual DialogResult ShowDialog(IWin32Window owner) {

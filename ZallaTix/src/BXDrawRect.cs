@@ -134,12 +134,11 @@ namespace ZallaTix
 			double Y = Convert.ToDouble(this.AnchorY) * zoom + Convert.ToDouble(rec.Y);
 			Location = new Point(Convert.ToInt32(X),Convert.ToInt32(Y));
 			double width,height;
-			width= Convert.ToDouble(widthRatio) * Convert.ToDouble(Parent.DisplayRectangle.Width);
+			width= widthRatio != 0 ? Convert.ToDouble(widthRatio) * Convert.ToDouble(Parent.DisplayRectangle.Width) : Width;
 			// Height is the stored area (areaRatio times the display area) divided by the new
 			// width; a 1000×800 display with widthRatio 0.2 and areaRatio 0.025 gives width 200
-			// and height 100. A widthRatio of 0 makes this division infinite, and Convert.ToInt32
-			// then throws an OverflowException.
-			height = (Convert.ToDouble(Parent.DisplayRectangle.Height) * Convert.ToDouble(Parent.DisplayRectangle.Width) * areaRatio)/width;
+			// and height 100. Until a resize has stored the ratios (widthRatio 0), the size stays.
+			height = widthRatio != 0 ? (Convert.ToDouble(Parent.DisplayRectangle.Height) * Convert.ToDouble(Parent.DisplayRectangle.Width) * areaRatio)/width : Height;
 			height = Convert.ToInt32(height);
 			width = Convert.ToInt32(width);
 			this.Height = System.Convert.ToInt32(height);
@@ -368,7 +367,7 @@ namespace ZallaTix
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			
-			Graphics gr = base.CreateGraphics();
+			Graphics gr = e.Graphics;
 			Rectangle rc = new Rectangle(0, 0, Width, Height);
 			SolidBrush brush = new SolidBrush(this.BackColor);
 			// A filled shape paints BackColor as its body; an unfilled one sets BackColor to
@@ -398,7 +397,6 @@ namespace ZallaTix
 			ControlPaint.DrawContainerGrabHandle(gr, new Rectangle(0,0,15,15)); 
 			ControlPaint.DrawCaptionButton (gr, new Rectangle(Width-12, 0, 12, 12),CaptionButton.Close, ButtonState.Flat); 
 			brush.Dispose();
-			gr.Dispose();
 			base.OnPaint(e);
 
 		}
@@ -478,15 +476,15 @@ namespace ZallaTix
 		}
 
 		/// <summary>
-		/// The dialog result is not checked, so Cancel reassigns the color that cd already holds.
+		/// Only OK takes the dialog's color; Cancel leaves the color as it was.
 		/// </summary>
 		private void fontMenu_Click(object sender, System.EventArgs e)
 		{
 			this.cd.AllowFullOpen = true;
 			this.cd.AnyColor = true;
 			this.cd.FullOpen = true;
-			cd.ShowDialog();
-			BackColor = cd.Color;
+			if (cd.ShowDialog() == DialogResult.OK)
+				BackColor = cd.Color;
 		}
 
 		private void menuItem2_Click(object sender, System.EventArgs e)
@@ -494,8 +492,8 @@ namespace ZallaTix
 			this.cd.AllowFullOpen = true;
 			this.cd.AnyColor = true;
 			this.cd.FullOpen = true;
-			cd.ShowDialog();
-			ForeColor = cd.Color;
+			if (cd.ShowDialog() == DialogResult.OK)
+				ForeColor = cd.Color;
 		}
 
 		/// <summary>

@@ -74,8 +74,8 @@ namespace ZallaTix
 		/// <param name="pe">Paint event</param>
 		protected override void OnPaint(PaintEventArgs pe)
 		{
-			// Create a graphics object from the panel
-			Graphics g = this.CreateGraphics();
+			// Draw with the paint event's graphics
+			Graphics g = pe.Graphics;
 			Line L = new Line(Point.Empty,Point.Empty);
 
 			// Create a new Pen
@@ -91,7 +91,6 @@ namespace ZallaTix
 
 			NewPen.Dispose();
 			NewBrush.Dispose();
-			g.Dispose();
 		}
 
 		#endregion

@@ -12,6 +12,7 @@ namespace ZallaTix
             {
 
                 System.Runtime.Serialization.IFormatter bitFormatter = new BinaryFormatter(); 
+                bitFormatter.Binder = new PrintSetupBinder();
                 using (FileStream inStream = new FileStream(System.Configuration.ConfigurationManager.AppSettings["PrintSetting"],System.IO.FileMode.Open,System.IO.FileAccess.Read))
                 if ( inStream != null )
                 { 
@@ -42,6 +43,18 @@ namespace ZallaTix
             catch( Exception ex)
             {
                 System.Diagnostics.Debug.WriteLine(ex.Message);
+            }
+        }
+
+        // The settings file is read back as the print setup's own types only; any other type in it
+        // stops the read, which then keeps the options it was given.
+        private class PrintSetupBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (typeName == typeof(PrintSetupOptionState).FullName || typeName == typeof(PrintSetupOptions).FullName)
+                    return typeof(PrintSettings).Assembly.GetType(typeName);
+                throw new System.Runtime.Serialization.SerializationException(typeName);
             }
         }
 	}

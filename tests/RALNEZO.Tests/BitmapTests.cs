@@ -254,6 +254,14 @@ namespace RALNEZO.Tests
 				AssertColor(Color.Blue, image.GetPixel(0, 0));
 				AssertColor(Color.Red, image.GetPixel(1, 1));
 			}
+			// A linked or a locked bitmap that is never disposed is finalized without a throw,
+			// which would end the process (the test host swallows it, so the finalizer is called).
+			System.Reflection.MethodInfo finalize = typeof(RBitmap).GetMethod("Finalize",
+				System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			finalize.Invoke(RImage.Link(new System.Drawing.Bitmap(3, 2)), null);
+			RBitmap locked = MakeBitmap();
+			locked.LockBits(new Rectangle(0, 0, 2, 2), System.Drawing.Imaging.ImageLockMode.ReadOnly, RPixelFormat.Format24bppBgr);
+			finalize.Invoke(locked, null);
 		}
 
 		[Fact]

@@ -218,6 +218,11 @@ namespace ZallaTix.Tests
 			}
 		}
 
+		class CancelledColorDialog : ColorDialog
+		{
+			protected override bool RunDialog(IntPtr hwndOwner) { return false; }
+		}
+
 		[Fact]
 		public void DrawRect_DragsResizesAndFollowsTheZoom()
 		{
@@ -235,6 +240,21 @@ namespace ZallaTix.Tests
 				rect.Mouse("up", 25, 15);
 				Assert.Equal(new Point(60, 40), rect.Location);
 				Assert.Equal(new Point(60, 40), rect.RelativePostion);
+				// Before any resize has stored the ratios, following the zoom keeps the size.
+				rect.TranslateLocation(1);
+				Assert.Equal(new Size(100, 50), rect.Size);
+				// The paint goes to the paint event's graphics: the close glyph is in the drawing.
+				Assert.NotEqual(Draw(rect).GetPixel(10, 40), Draw(rect).GetPixel(rect.Width - 6, 6));
+
+				// The color menus keep the colors when their dialog is cancelled.
+				ColorDialog cancelled = new CancelledColorDialog();
+				cancelled.Color = Color.Red;
+				typeof(BXDrawRect).GetField("cd", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(rect, cancelled);
+				Color back = rect.BackColor, fore = rect.ForeColor;
+				Call(rect, "fontMenu_Click", null, EventArgs.Empty);
+				Call(rect, "menuItem2_Click", null, EventArgs.Empty);
+				Assert.Equal(back, rect.BackColor);
+				Assert.Equal(fore, rect.ForeColor);
 
 				rect.Mouse("down", 98, 48);
 				rect.Mouse("move", 118, 58);
@@ -267,7 +287,7 @@ namespace ZallaTix.Tests
 				form.Controls.Add(panel);
 				form.Show();
 				Application.DoEvents();
-				// The panel paints on the screen (CreateGraphics), so the screen is read back.
+				// The screen is read back, where the panel shows its lines over the form.
 				Func<Color> middle = delegate
 				{
 					Application.DoEvents();
@@ -280,6 +300,8 @@ namespace ZallaTix.Tests
 				};
 				panel.AddLine(new Point(0, 0), new Point(99, 99));
 				Assert.Equal(Color.Red.ToArgb(), middle().ToArgb());
+				// The lines go to the paint event's graphics, so the panel's own drawing has them too.
+				Assert.Equal(Color.Red.ToArgb(), Draw(panel).GetPixel(50, 50).ToArgb());
 				panel.ClearLines();
 				panel.Refresh();
 				Assert.NotEqual(Color.Red.ToArgb(), middle().ToArgb());
@@ -297,6 +319,10 @@ namespace ZallaTix.Tests
 			PrintSetupOptionState back = PrintSettings.SetPrintSetup(null);
 			Assert.NotNull(back.Options);
 			Assert.Equal("plotter 2", back.UserInfo);
+			// A file that holds other types than the print setup's own is not read.
+			state.UserInfo = new System.Collections.ArrayList { "plotter 2" };
+			PrintSettings.SavePrintSetup(state);
+			Assert.Same(back, PrintSettings.SetPrintSetup(back));
 		}
 
 		class MainForm : BXMainFormBase
