@@ -79,8 +79,7 @@ namespace ZallaTix
 			Line L = new Line(Point.Empty,Point.Empty);
 
 			// Create a new Pen
-			SolidBrush NewBrush = new SolidBrush(this.ForeColor);
-			Pen NewPen = new Pen(NewBrush,1);
+			Pen NewPen = new Pen(this.ForeColor,1);
 
 			// Loop through each line and draw it on the panel
 			for (int i=0; i<lines.Count; i++)
@@ -90,7 +89,6 @@ namespace ZallaTix
 			}
 
 			NewPen.Dispose();
-			NewBrush.Dispose();
 		}
 
 		#endregion

@@ -244,7 +244,8 @@ namespace ZallaTix.Tests
 				rect.TranslateLocation(1);
 				Assert.Equal(new Size(100, 50), rect.Size);
 				// The paint goes to the paint event's graphics: the close glyph is in the drawing.
-				Assert.NotEqual(Draw(rect).GetPixel(10, 40), Draw(rect).GetPixel(rect.Width - 6, 6));
+				using (Bitmap drawn = Draw(rect))
+					Assert.NotEqual(drawn.GetPixel(10, 40), drawn.GetPixel(rect.Width - 6, 6));
 
 				// The color menus keep the colors when their dialog is cancelled.
 				ColorDialog cancelled = new CancelledColorDialog();
